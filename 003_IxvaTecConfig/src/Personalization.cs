@@ -1,0 +1,65 @@
+using System;
+using System.Reflection;
+using IxvaTec.WellKnownBusinessObjects;
+using IxvaTec.Config.Client;
+using IxvaTec.Config.Server;
+
+namespace IxvaTec.Config
+{
+    public static class Personalization
+    {
+        public static Customers CurrentCustomer
+        {
+            get
+            {
+                // Shell settings take precedence over host settings when both exist.
+                if(ShellSettings.IsExists)
+                    return ShellSettings.Instance.Customer;
+                else if (HostSettings.IsExists)
+                    return HostSettings.Instance.Customer;
+                else
+                    return (Customers)0;
+            }
+        }
+
+        public static bool IsAvailableForCustomer(CustomerAttribute attribute, Customers? customer = null)
+        {
+            Customers cust = GetCustomer(customer);
+
+            return CustomerAttribute.IsAvailableForCustomer(attribute, cust);
+        }
+
+        public static bool IsAvailableForCustomer(Type type, Customers? customer = null)
+        {
+            Customers cust = GetCustomer(customer);
+
+            return CustomerAttribute.IsAvailableForCustomer(type, cust);
+
+        }
+
+        public static bool IsAvailableForCustomer(FieldInfo field, Customers? customer = null)
+        {
+            Customers cust = GetCustomer(customer);
+
+            return CustomerAttribute.IsAvailableForCustomer(field, cust);
+
+        }
+
+        public static bool IsAvailableForCustomer(Enum enumeration, Customers? customer = null)
+        {
+            Customers cust = GetCustomer(customer);
+
+            return CustomerAttribute.IsAvailableForCustomer(enumeration, cust);
+        }
+
+        /// <summary>
+        /// A null argument means the current customer; an explicit value, including zero, is used
+        /// as given.
+        /// </summary>
+        private static Customers GetCustomer(Customers? customer)
+        {
+            var cust = !customer.HasValue ? CurrentCustomer : customer.Value;
+            return cust;
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using NHibernate;
+using NHibernate.SqlTypes;
+using NHibernate.Type;
+
+namespace IxvaTec.Encash.DataAccess.Types
+{
+    /// <summary>
+    /// Stores an array in one string column, with items joined by '/' through T's TypeConverter.
+    /// For example, int {1, 2, 3} is stored as "1/2/3". Items whose text contains '/' split apart
+    /// on read.
+    /// </summary>
+    public class ArrayUserType<T> : UserTypeBase<T[]>
+    {
+        private readonly TypeConverter _converter = TypeDescriptor.GetConverter(typeof(T));
+
+        /// <summary>
+        /// Default column length is 1275 characters.
+        /// </summary>
+        public ArrayUserType() : this(1275) { }
+
+        public ArrayUserType(int length) : base(SqlTypeFactory.GetString(length))
+        {
+        }
+
+        public override object NullSafeGet(IDataReader rs, string[] names, object owner)
+        {
+            object value = NHibernateUtil.String.NullSafeGet(rs, names[0]);
+
+            string data = (string)value;
+
+            // A NULL or empty column reads as null. This means an empty array, stored as "", also
+            // comes back as null.
+            if (string.IsNullOrEmpty(data))
+                return null;
+
+            var resultList = new List<T>();
+
+            if (_converter == null)
+                return resultList;
+
+            resultList.AddRange(data.Split('/').Select(str => (T)_converter.ConvertFrom(str)));
+
+            return resultList.ToArray();
+        }
+
+        public override void NullSafeSet(IDbCommand cmd, object value, int index)
+        {
+            T[] data = value as T[];
+
+            if (data == null || _converter == null)
+            {
+                ((IDataParameter)cmd.Parameters[index]).Value = "";
+                return;
+            }
+
+            ((IDataParameter)cmd.Parameters[index]).Value = string.Join("/", Array.ConvertAll(data, i => _converter.ConvertToString(i)));
+        }
+
+        public override object DeepCopy(object value)
+        {
+            return value;
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Data;
+using System.Drawing;
+using NHibernate;
+using NHibernate.SqlTypes;
+using NHibernate.Type;
+
+
+namespace IxvaTec.Encash.DataAccess.Types
+{
+    /// <summary>
+    /// Stored as HTML colour text in a 10-character column. Color.Red becomes "Red" and RGB(0x12,
+    /// 0x34, 0x56) becomes "#123456". The alpha channel is not kept.
+    /// </summary>
+    public class ColorUserType : UserTypeBase<Color>
+    {
+        public ColorUserType()
+            : base(SqlTypeFactory.GetString(10))
+        {
+        }
+
+        public override object NullSafeGet(IDataReader rs, string[] names, object owner)
+        {
+            object value = NHibernateUtil.String.NullSafeGet(rs, names[0]);
+
+            // A database NULL becomes null, not Color.Empty.
+            if (value == null)
+                return null;
+
+            var data = (string)value;
+
+            return ColorTranslator.FromHtml(data);
+        }
+
+        public override void NullSafeSet(IDbCommand cmd, object value, int index)
+        {
+            var cols = (IDataParameter)cmd.Parameters[index];
+
+            // null is written as DBNull rather than as an empty string.
+            if (value == null)
+            {
+                cols.Value = DBNull.Value;
+                return;
+            }
+
+            var color = (Color)value;
+            cols.Value = ColorTranslator.ToHtml(color);
+        }
+
+        public override object DeepCopy(object value)
+        {
+            return value;
+        }
+    }
+}

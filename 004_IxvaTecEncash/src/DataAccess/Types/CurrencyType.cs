@@ -1,0 +1,47 @@
+using System;
+using System.Data;
+using IxvaTec.Encash.DomainModel.CustomTypes;
+using NHibernate;
+using NHibernate.SqlTypes;
+using NHibernate.Type;
+
+namespace IxvaTec.Encash.DataAccess.Types
+{
+    /// <summary>
+    /// A Currency is stored as its ISO numeric code in a single int column.
+    /// </summary>
+    [Serializable]
+    public class CurrencyType : UserTypeBase<Currency>
+    {
+        public CurrencyType() : base(SqlTypeFactory.Int32) { }
+
+        public override object NullSafeGet(IDataReader rs, string[] names, object owner)
+        {
+            if (rs == null)
+                return null;
+
+            // The column value is read as the numeric code, and the Currency is rebuilt from it.
+            int currencyCodeOrdinal = (int)NHibernateUtil.Int32.NullSafeGet(rs, names[0]);
+            return new Currency(currencyCodeOrdinal);
+
+        }
+
+        public override void NullSafeSet(IDbCommand cmd, object value, int index)
+        {
+            // Anything that is not a Currency, including null, is written as NULL.
+            if (value != null && value is Currency)
+            {
+                NHibernateUtil.Int32.NullSafeSet(cmd, ((Currency)value).IsoNumericCode, index);
+            }
+            else
+            {
+                NHibernateUtil.Int32.NullSafeSet(cmd, null, index);
+            }
+        }
+
+        public override object DeepCopy(object value)
+        {
+            return Currency.DeepCopy((Currency)value);
+        }
+    }
+}
