@@ -101,7 +101,8 @@ namespace Fenteren.Shared.CustomTypes.Serializers
                 return formattable.ToString(null, CultureInfo.InvariantCulture);
             }
 
-            return item.ToString();
+            // Other types go through their TypeConverter, the same one DeserializeDefault reads with.
+            return TypeDescriptor.GetConverter(typeof(T)).ConvertToString(null, CultureInfo.InvariantCulture, item);
         }
 
         private static IEnumerable<T> DeserializeDefault<T>(IEnumerable<string> splits)
