@@ -8,7 +8,7 @@ namespace IxvaTec.Encash.Facades
     using System.Linq;
 
     using IxvaTec.Encash.DataAccess;
-    using IxvaTec.Encash.DomainModel.CustomTypes;
+    using IxvaTec.Shared.CustomTypes;
     using IxvaTec.Encash.DomainModel.Entities;
     using IxvaTec.Encash.DomainModel.Entities.Core;
 
@@ -16,7 +16,6 @@ namespace IxvaTec.Encash.Facades
     using NHibernate.Criterion;
     using NHibernate.SqlCommand;
 
-    using WellKnownBusinessObjects.DomainEntity.Enumerations;
     #endregion
 
     public class DirectoryService : IDisposable
@@ -341,9 +340,15 @@ namespace IxvaTec.Encash.Facades
             }
 
             
-            using (new UnitOfWork())
+            // InBagMap cascades only deletes, so the currency bags are saved here; their notes and
+            // batches follow by cascade.
+            using (var unitOfWork = new UnitOfWork())
+            using (var transaction = unitOfWork.BeginTransaction())
             {
                 inBag.Save();
+                foreach (var currBag in inBag.CurrencyBag)
+                    currBag.Save();
+                transaction.Commit();
             }
         }
 

@@ -1,7 +1,7 @@
 namespace IxvaTec.Encash.Facades
 {
   using System.Linq;
-  using IxvaTec.Encash.DomainModel.CustomTypes;
+  using IxvaTec.Shared.CustomTypes;
   using IxvaTec.Encash.DomainModel.Entities;
 
   /// <summary>

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Data.Common;
+using NHibernate.Engine;
 using System.Linq;
 using NHibernate;
 using NHibernate.SqlTypes;
@@ -27,9 +29,9 @@ namespace IxvaTec.Encash.DataAccess.Types
         {
         }
 
-        public override object NullSafeGet(IDataReader rs, string[] names, object owner)
+        public override object NullSafeGet(DbDataReader rs, string[] names, ISessionImplementor session, object owner)
         {
-            object value = NHibernateUtil.String.NullSafeGet(rs, names[0]);
+            object value = NHibernateUtil.String.NullSafeGet(rs, names[0], session);
 
             string data = (string)value;
 
@@ -48,7 +50,7 @@ namespace IxvaTec.Encash.DataAccess.Types
             return resultList.ToArray();
         }
 
-        public override void NullSafeSet(IDbCommand cmd, object value, int index)
+        public override void NullSafeSet(DbCommand cmd, object value, int index, ISessionImplementor session)
         {
             T[] data = value as T[];
 

@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.Data.Common;
+using NHibernate.Engine;
 using System.Drawing;
 using NHibernate;
 using NHibernate.SqlTypes;
@@ -19,9 +21,9 @@ namespace IxvaTec.Encash.DataAccess.Types
         {
         }
 
-        public override object NullSafeGet(IDataReader rs, string[] names, object owner)
+        public override object NullSafeGet(DbDataReader rs, string[] names, ISessionImplementor session, object owner)
         {
-            object value = NHibernateUtil.String.NullSafeGet(rs, names[0]);
+            object value = NHibernateUtil.String.NullSafeGet(rs, names[0], session);
 
             // A database NULL becomes null, not Color.Empty.
             if (value == null)
@@ -32,7 +34,7 @@ namespace IxvaTec.Encash.DataAccess.Types
             return ColorTranslator.FromHtml(data);
         }
 
-        public override void NullSafeSet(IDbCommand cmd, object value, int index)
+        public override void NullSafeSet(DbCommand cmd, object value, int index, ISessionImplementor session)
         {
             var cols = (IDataParameter)cmd.Parameters[index];
 

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.Common;
 using NHibernate.Engine;
 using NHibernate.Type;
 using NHibernate.UserTypes;
@@ -103,12 +104,12 @@ namespace IxvaTec.Encash.DataAccess.Types
         /// <summary>
         /// Writes one parameter per property, starting at index, in PropertyTypes order.
         /// </summary>
-        public abstract void NullSafeSet(IDbCommand cmd, object value, int index, bool[] settable, ISessionImplementor session);
+        public abstract void NullSafeSet(DbCommand cmd, object value, int index, bool[] settable, ISessionImplementor session);
 
         /// <summary>
         /// names holds one column alias per property, in PropertyNames order.
         /// </summary>
-        public abstract object NullSafeGet(IDataReader dr, string[] names, ISessionImplementor session, object owner);
+        public abstract object NullSafeGet(DbDataReader dr, string[] names, ISessionImplementor session, object owner);
 
         public abstract object DeepCopy(object value);
 

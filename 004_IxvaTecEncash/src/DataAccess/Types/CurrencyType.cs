@@ -1,7 +1,9 @@
 using System;
 using System.Data;
-using IxvaTec.Encash.DomainModel.CustomTypes;
+using System.Data.Common;
+using IxvaTec.Shared.CustomTypes;
 using NHibernate;
+using NHibernate.Engine;
 using NHibernate.SqlTypes;
 using NHibernate.Type;
 
@@ -15,27 +17,27 @@ namespace IxvaTec.Encash.DataAccess.Types
     {
         public CurrencyType() : base(SqlTypeFactory.Int32) { }
 
-        public override object NullSafeGet(IDataReader rs, string[] names, object owner)
+        public override object NullSafeGet(DbDataReader rs, string[] names, ISessionImplementor session, object owner)
         {
             if (rs == null)
                 return null;
 
             // The column value is read as the numeric code, and the Currency is rebuilt from it.
-            int currencyCodeOrdinal = (int)NHibernateUtil.Int32.NullSafeGet(rs, names[0]);
+            int currencyCodeOrdinal = (int)NHibernateUtil.Int32.NullSafeGet(rs, names[0], session);
             return new Currency(currencyCodeOrdinal);
 
         }
 
-        public override void NullSafeSet(IDbCommand cmd, object value, int index)
+        public override void NullSafeSet(DbCommand cmd, object value, int index, ISessionImplementor session)
         {
             // Anything that is not a Currency, including null, is written as NULL.
             if (value != null && value is Currency)
             {
-                NHibernateUtil.Int32.NullSafeSet(cmd, ((Currency)value).IsoNumericCode, index);
+                NHibernateUtil.Int32.NullSafeSet(cmd, ((Currency)value).IsoNumericCode, index, session);
             }
             else
             {
-                NHibernateUtil.Int32.NullSafeSet(cmd, null, index);
+                NHibernateUtil.Int32.NullSafeSet(cmd, null, index, session);
             }
         }
 

@@ -1,6 +1,6 @@
 using System;
 using IxvaTec.Encash.DomainModel;
-using IxvaTec.Encash.DomainModel.CustomTypes;
+using IxvaTec.Shared.CustomTypes;
 using NHibernate;
 using NHibernate.Engine;
 using NHibernate.Type;
@@ -59,7 +59,7 @@ namespace IxvaTec.Encash.DataAccess.Types
             throw new InvalidOperationException("Money is an immutable object. SetPropertyValue isn't supported.");
         }
 
-        public override object NullSafeGet(System.Data.IDataReader dr, string[] names, ISessionImplementor session, object owner)
+        public override object NullSafeGet(System.Data.Common.DbDataReader dr, string[] names, ISessionImplementor session, object owner)
         {
             if (dr == null)
                 return null;
@@ -83,7 +83,7 @@ namespace IxvaTec.Encash.DataAccess.Types
                         new Money(amount.Value, new Currency(currencyCodeOrdinal.Value));
         }
 
-        public override void NullSafeSet(System.Data.IDbCommand cmd, object value, int index, bool[] settable, ISessionImplementor session)
+        public override void NullSafeSet(System.Data.Common.DbCommand cmd, object value, int index, bool[] settable, ISessionImplementor session)
         {
             // null, or a non-Money value, writes NULL to both columns. Both parameters are always
             // set.

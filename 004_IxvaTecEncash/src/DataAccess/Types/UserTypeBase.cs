@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.Common;
 using NHibernate;
 using NHibernate.Engine;
 using NHibernate.SqlTypes;
@@ -50,9 +51,9 @@ namespace IxvaTec.Encash.DataAccess.Types
             return x == null ? _returnedType.GetHashCode() + 323 : x.GetHashCode();
         }
 
-        public abstract object NullSafeGet(IDataReader rs, string[] names, object owner);
+        public abstract object NullSafeGet(DbDataReader rs, string[] names, ISessionImplementor session, object owner);
 
-        public abstract void NullSafeSet(IDbCommand cmd, object value, int index);
+        public abstract void NullSafeSet(DbCommand cmd, object value, int index, ISessionImplementor session);
 
         /// <summary>
         /// For immutable values, handing back the DeepCopy result is enough when merging detached

@@ -1,6 +1,6 @@
 using IxvaTec.Encash.DataAccess.Extensions;
 using IxvaTec.Encash.DataAccess.Types;
-using IxvaTec.Encash.DomainModel.CustomTypes;
+using IxvaTec.Shared.CustomTypes;
 using IxvaTec.Encash.DomainModel.Entities;
 using IxvaTec.Encash.DomainModel.Maps.Core;
 using NHibernate.Mapping.ByCode;

@@ -1,5 +1,5 @@
 using IxvaTec.Encash.DataAccess.Types;
-using IxvaTec.Encash.DomainModel.CustomTypes;
+using IxvaTec.Shared.CustomTypes;
 using IxvaTec.Encash.DomainModel.Entities;
 using IxvaTec.Encash.DomainModel.Maps.Core;
 
