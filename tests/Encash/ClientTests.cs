@@ -56,9 +56,15 @@ namespace IxvaTec.Encash.Tests.Encash
         }
 
         [Fact]
-        public void DeleteClientHidesItButKeepsItsRow()
+        public void DeletingBagsAndAccountsRemovesThemAndDeleteClientHidesTheClient()
         {
             var saved = NewClient(_service, "Beta");
+            // Removing a bag number or an account in the client screen deletes its row.
+            saved.Bags[0].Delete(false);
+            saved.Accounts[1].Delete(false);
+            var read = _service.GetClientByID(saved.Id);
+            Assert.Empty(read.Bags);
+            Assert.Equal(new[] { saved.Accounts[0].Id }, read.Accounts.Select(a => a.Id));
 
             Assert.True(_service.DeleteClient(_service.GetClientByID(saved.Id)));
 

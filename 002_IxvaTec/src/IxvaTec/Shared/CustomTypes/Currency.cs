@@ -75,6 +75,14 @@ namespace IxvaTec.Shared.CustomTypes
             }
         }
 
+        /// <summary>
+        /// The letter code, e.g. "USD" (shown in the currency directory); the number where there is none.
+        /// </summary>
+        public override string ToString()
+        {
+            return Iso3LetterCode ?? _isoNumericCode.ToString(CultureInfo.InvariantCulture);
+        }
+
         public static Currency FromIso3LetterCode(string iso3LetterCode)
         {
             int numeric;
