@@ -19,5 +19,12 @@ namespace IxvaTec.WellKnownBusinessObjects
         Norvilia = 5,
         Unison = 6,
         Cyvemex = 7,
+        Encash = 8,
+        Evmeza = 9,
+        USB = 10,
+        Garnovel = 11,
+        Valbedex = 12,
+        Unit = 13,
+        DradaTo1127106 = 14,
     }
 }

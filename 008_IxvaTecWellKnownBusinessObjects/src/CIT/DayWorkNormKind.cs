@@ -11,6 +11,12 @@ namespace IxvaTec.WellKnownBusinessObjects.CIT
     public enum DayWorkNormKind
     {
         /// <summary>
+        /// Не задан.
+        /// </summary>
+        [EnumMember]
+        None = 0,
+
+        /// <summary>
         /// Понедельник.
         /// </summary>
         [EnumMember]

@@ -1,4 +1,3 @@
-using IxvaTec.WellKnownBusinessObjects.Resources;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 

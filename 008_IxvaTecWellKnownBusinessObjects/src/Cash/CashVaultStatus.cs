@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using Fenteren.Shared;
-using IxvaTec.WellKnownBusinessObjects.Resources;
 
 namespace IxvaTec.WellKnownBusinessObjects.Cash
 {

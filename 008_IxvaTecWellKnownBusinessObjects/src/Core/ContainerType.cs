@@ -11,6 +11,12 @@ namespace IxvaTec.WellKnownBusinessObjects.Core
     public enum ContainerType
     {
         /// <summary>
+        /// Контейнер с наличностью клиента или отделения.
+        /// </summary>
+        [EnumMember]
+        Container = 2,
+
+        /// <summary>
         /// Мешок обработанной/необработанной наличности.
         /// </summary>
         [EnumMember]

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using IxvaTec.WellKnownBusinessObjects.Resources;
 
 namespace IxvaTec.WellKnownBusinessObjects.Core
 {

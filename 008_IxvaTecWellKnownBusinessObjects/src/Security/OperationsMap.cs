@@ -2,7 +2,6 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using Fenteren.Shared.Types.Extensions;
 
 namespace IxvaTec.WellKnownBusinessObjects.Security
 {
@@ -103,8 +102,9 @@ namespace IxvaTec.WellKnownBusinessObjects.Security
     /// <param name="operation"></param>
     public static bool GetOperationByClassField(string rootClassName, string operationShortName, out string operation)
     {
-      // The full name is built first, so the bag can be searched by exact string equality.
-      string fullName = OperationNameBuilder.GetOperationNameByClassField(rootClassName, operationShortName);
+      // The name is built in the form the traverser stores (e.g. "/Portal/Enquiries/View"), so the
+      // bag can be searched by exact string equality.
+      string fullName = OperationNameBuilder.GetOperationNameByClassField(rootClassName.Replace(typeof(OperationsMap).FullName, string.Empty), operationShortName);
 
       // This is a linear scan of the bag. FirstOrDefault yields null when nothing matches, which
       // the next check treats as a miss.
@@ -115,7 +115,7 @@ namespace IxvaTec.WellKnownBusinessObjects.Security
         return true;
 
       // Строим полномочие
-      if (!OperationNameBuilder.BuildFromClassField(rootClassName, operationShortName, out operation))
+      if (!OperationNameBuilder.BuildFromClassField(rootClassName, operationShortName, ref operation))
         return false;
 
       // Names built on demand are added to the same bag that GetAllOperations reads, so later

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using IxvaTec.Shared.BusinessObjects.Serializable;
 
 namespace IxvaTec.WellKnownBusinessObjects.Transactions
 {

@@ -4,8 +4,6 @@ namespace IxvaTec.WellKnownBusinessObjects.Transactions
 	using System.Collections.Generic;
 	using IxvaTec.Shared.CustomTypes;
 	using IxvaTec.WellKnownBusinessObjects.Enquiries;
-	using IxvaTec.WellKnownBusinessObjects.Organizations;
-	using IxvaTec.WellKnownBusinessObjects.Resources;
 
 
 

@@ -2,8 +2,6 @@ namespace IxvaTec.WellKnownBusinessObjects.Transactions
 {
 	using System;
 	using IxvaTec.WellKnownBusinessObjects.Enquiries;
-	using IxvaTec.WellKnownBusinessObjects.Organizations;
-	using IxvaTec.WellKnownBusinessObjects.Resources;
 
 
 

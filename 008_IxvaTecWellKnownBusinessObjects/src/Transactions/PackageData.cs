@@ -1,7 +1,6 @@
 namespace IxvaTec.WellKnownBusinessObjects.Transactions
 {
 	using System;
-	using IxvaTec.WellKnownBusinessObjects.Resources;
 
 
 

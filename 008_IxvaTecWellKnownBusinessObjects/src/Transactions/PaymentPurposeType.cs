@@ -9,7 +9,7 @@ namespace IxvaTec.WellKnownBusinessObjects.Transactions
     /// the same.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute(Namespace = "https://fenteren.com/obviRex/Enumerations/")]
-    [TypeConverter(typeof(Fenteren.Shared.CustomTypes.LocalizedEnumConverter))]
+    [TypeConverter(typeof(LocalizedEnumConverter))]
     public enum PaymentPurposeType : int
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace IxvaTec.WellKnownBusinessObjects.Transactions
     /// It is serialized by member name.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute(Namespace = "https://fenteren.com/obviRex/Enumerations/")]
-    [TypeConverter(typeof(Fenteren.Shared.CustomTypes.LocalizedEnumConverter))]
+    [TypeConverter(typeof(LocalizedEnumConverter))]
     public enum TransactionDateType
 	{
         /// <summary>

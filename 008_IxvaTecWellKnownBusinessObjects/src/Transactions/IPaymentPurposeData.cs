@@ -1,0 +1,9 @@
+namespace IxvaTec.WellKnownBusinessObjects.Transactions
+{
+    /// <summary>
+    /// Marks a class as payment purpose data.
+    /// </summary>
+    public interface IPaymentPurposeData
+    {
+    }
+}
