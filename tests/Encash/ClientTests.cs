@@ -96,6 +96,24 @@ namespace IxvaTec.Encash.Tests.Encash
             Assert.All(cases, c => Assert.Equal(c.Value, c.Key.IsValid));
         }
 
+        [Fact]
+        public void AccountKeysAreChecked()
+        {
+            Assert.True(new Account { Number = 26001234567, MFO = 300001 }.IsValidAcountKey);
+            Assert.False(new Account { Number = 26002234567, MFO = 300001 }.IsValidAcountKey);
+
+            var iban = new Account { IsIBAN = true, IBANNumber = "UA213223130000026007233566001" };
+            Assert.True(iban.IsValidIBANAcountKey);
+            Assert.True(iban.IsValidAcountKey);
+            iban.IBANNumber = "UA223223130000026007233566001";
+            Assert.False(iban.IsValidIBANAcountKey);
+            Assert.False(iban.IsValidAcountKey);
+            iban.IBANNumber = "ZZ213223130000026007233566001";
+            Assert.False(iban.IsValidIBANAcountKey);
+            iban.IBANNumber = "UA";
+            Assert.False(iban.IsValidIBANAcountKey);
+        }
+
         private static KeyValuePair<Account, string> Pair(Account account, string column)
         {
             return new KeyValuePair<Account, string>(account, column);

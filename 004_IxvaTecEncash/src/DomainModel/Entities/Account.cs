@@ -1,5 +1,6 @@
 using System;
 using IxvaTec.Encash.DomainModel.Entities.Core;
+using IxvaTec.WellKnownBusinessObjects.Core;
 
 namespace IxvaTec.Encash.DomainModel.Entities
 {
@@ -91,6 +92,28 @@ namespace IxvaTec.Encash.DomainModel.Entities
         public virtual string AccountNumber
         {
             get { return IsIBAN ? IBANNumber : Number.ToString(); }
+        }
+
+        /// <summary>
+        /// Key check of the account: the national check digit of Number with MFO, or for an IBAN
+        /// account the IBAN's check digits.
+        /// </summary>
+        public virtual bool IsValidAcountKey
+        {
+            get { return IsIBAN ? IsValidIBANAcountKey : new AccountKeyValidation().Validate(Number.ToString(), MFO.ToString()); }
+        }
+
+        /// <summary>
+        /// IBANNumber has a known country code and its check digits are right.
+        /// </summary>
+        public virtual bool IsValidIBANAcountKey
+        {
+            get
+            {
+                return IBANNumber != null && IBANNumber.Length > 4
+                       && IBANAccountChecker.IsIBANAccount(IBANNumber)
+                       && AccountIBANKeyValidation.Calculate(IBANNumber) == IBANNumber;
+            }
         }
 
         /// <summary>
