@@ -17,9 +17,10 @@ namespace IxvaTec.Config.ConfigurationElements
         }
 
         /// <summary>
-        /// The elements themselves serve as keys, so this key list is the list of units.
+        /// The list of units, read from the elements themselves: under Mono BaseGetAllKeys gives the
+        /// keys as strings.
         /// </summary>
-        public List<UnitSettings> Units => BaseGetAllKeys().Cast<UnitSettings>().ToList();
+        public List<UnitSettings> Units => this.Cast<UnitSettings>().ToList();
 
         protected override ConfigurationElement CreateNewElement()
         {

@@ -26,7 +26,7 @@ namespace IxvaTec.Config.Portal
                 // the cached value.
                 if (_customer == null)
                 {
-                    _customer = WellKnownBusinessObjects.CustomersHelper.ExtractFromEncryptedString(PersonalizationString);
+                    _customer = CustomersHelper.ExtractFromEncryptedString(PersonalizationString);
                 }
                 return _customer.Value;
             }

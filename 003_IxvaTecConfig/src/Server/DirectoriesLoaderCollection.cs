@@ -9,9 +9,9 @@ namespace IxvaTec.Config.Server
     public class DirectoriesLoaderCollection : ConfigurationElementCollection
     {
 
-        public DirectoriesLoaderCollection this[int index]
+        public DirectoriesLoaderConfig this[int index]
         {
-            get { return BaseGet(index) as DirectoriesLoaderCollection; }
+            get { return BaseGet(index) as DirectoriesLoaderConfig; }
             set
             {
                 if (BaseGet(index) != null)
