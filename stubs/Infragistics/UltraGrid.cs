@@ -136,7 +136,7 @@ namespace Infragistics.Win.UltraWinGrid
 		private readonly RowsCollection _rows;
 		private readonly Dictionary<string, Font> _fonts = new Dictionary<string, Font>();
 		private List<UltraGridRow> _shown = new List<UltraGridRow>();
-		private UltraGridRow _activeRow, _template;
+		private UltraGridRow _activeRow, _template, _leaving;
 		private UltraGridCell _activeCell;
 		private object _editValue;
 		private bool _editDirty, _binding;
@@ -262,10 +262,18 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 			if (!ExitEdit(false)) return false;
 			UltraGridRow old = _activeRow;
-			if (old != null && old != _template)
+			if (old != null && old != _template && old != _leaving)
 			{
 				var args = new CancelEventArgs();
-				if (BeforeRowDeactivate != null) BeforeRowDeactivate(this, args);
+				_leaving = old;
+				try
+				{
+					if (BeforeRowDeactivate != null) BeforeRowDeactivate(this, args);
+				}
+				finally
+				{
+					_leaving = null;
+				}
 				if (args.Cancel) return false;
 				Sync();
 				// The handler moved or removed the row itself: go on from where it is now.
@@ -292,8 +300,9 @@ namespace Infragistics.Win.UltraWinGrid
 		/// <summary>Writes the value to the bound item (the template row takes a new item first).</summary>
 		internal void SetValue(UltraGridCell cell, object value)
 		{
+			object converted = cell.Column.ToPropertyType(value);
 			if (cell.Row == _template) AddRow();
-			cell.Column.Property.SetValue(cell.Row.ListObject, cell.Column.ToPropertyType(value));
+			cell.Column.Property.SetValue(cell.Row.ListObject, converted);
 			if (cell.Row == _activeRow) cell.Row.Dirty = true;
 			if (cell == EditCell)
 			{
