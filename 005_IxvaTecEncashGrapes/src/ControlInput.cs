@@ -9,8 +9,6 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace IxvaTec.Encash.Grapes
 {
-    public delegate void GoToBagFormation(object sender, EventArgs e);
-    public delegate void CloseInBagDelegate(object sender, EventArgs e);
 
     public partial class ControlInput : UserControl
     {

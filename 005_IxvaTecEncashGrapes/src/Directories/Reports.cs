@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using NSI_Settings;
 using IxvaTec.WellKnownBusinessObjects;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
