@@ -721,12 +721,11 @@ namespace IxvaTec.Encash.Grapes
 		/// </summary>
 		private void ultraGridRates_AfterCellUpdate(object sender, CellEventArgs e)
 		{
-			// The rates grid lists only visible non-default currencies, and this handler finds the
-			// bag entry by the row's position. Any change to the filter or order at either end
-			// moves which bag gets the rate.
-			Cache.Inbag.CurrencyBag[this.ultraGridRates.ActiveRow.ListIndex + 1].Rate =
+			// The bag entry is found by the currency code of the rate row.
+			CurrencyBag currencyBag = Cache.Inbag.CurrencyBag.First(c => c.Sum.Currency.IsoNumericCode == ((CurrencyTable) this.ultraGridRates.ActiveRow.ListObject).Code);
+			currencyBag.Rate =
 				(double) this.ultraGridRates.ActiveRow.GetCellValue("Rate");
-			ultraGridInBag.Rows[this.ultraGridRates.ActiveRow.ListIndex].Refresh(Infragistics.Win.UltraWinGrid.RefreshRow.RefreshDisplay);
+			ultraGridInBag.Rows[Cache.Inbag.CurrencyBag.IndexOf(currencyBag)].Refresh(Infragistics.Win.UltraWinGrid.RefreshRow.RefreshDisplay);
 
 		}
 
