@@ -426,7 +426,7 @@ namespace IxvaTec.Encash.Reports
                 list.Select(cur =>
                     {
                         var batch = cur.BatchList.FirstOrDefault();
-                        var rateString = curRatesInBarCode ? string.Format("{0}{1}", "$", cur.Rate.ToString()) : "";
+                        var rateString = curRatesInBarCode ? string.Format("{0}{1}", "$", cur.Rate.ToString(System.Globalization.CultureInfo.InvariantCulture)) : "";
                         // A currency without batches yields null, which string.Join writes as an
                         // empty item between separators. Format:
                         // code[$rate]:account#sko:nominals:batches, where sko is taken from the

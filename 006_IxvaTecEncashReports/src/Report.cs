@@ -139,9 +139,9 @@ namespace IxvaTec.Encash.Reports
                 // The path is concatenated without a separator, so the file lands beside the data
                 // folder with "Temp.xls" appended to its name.
                 SaveStreamToFile(System.Windows.Forms.Application.CommonAppDataPath + "Temp.xls", data_stream);
-                // Excel is created through its COM class ID, so any failure here, including Excel
+                // Excel is created through its interop class, so any failure here, including Excel
                 // not being installed, goes to the catch below.
-                Microsoft.Office.Interop.Excel.Application objApp = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+                Microsoft.Office.Interop.Excel.Application objApp = new Microsoft.Office.Interop.Excel.Application();
                 
 
                 Workbook workbook = objApp.Workbooks.Open(System.Windows.Forms.Application.CommonAppDataPath + "Temp.xls", Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);

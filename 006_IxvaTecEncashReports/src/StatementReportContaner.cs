@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Drawing;
-using obviRex.Common.Barcodes;
+using obviRex.SDK.Barcodes.Barcodes;
 using obviRex.SDK.Barcodes;
 using IxvaTec.Encash.DomainModel.Entities;
 using IxvaTec.Encash.DomainModel.DomainServices;
@@ -73,7 +73,7 @@ namespace IxvaTec.Encash.Reports
                       {
                           Code = v.Sum.Currency.Iso3LetterCode,
                           Sum = v.SumValue,
-                          Rate = v.Rate,
+                          Rate = (decimal)v.Rate,
                           SumRate = v.SumRate,
                           NumericCode = v.Sum.Currency.IsoNumericCode,
                           Account = v.Account.AccountNumber,
