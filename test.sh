@@ -16,9 +16,10 @@ fi
 dotnet build Encash.sln -nologo -v q || exit 1
 
 packages=$(dotnet msbuild tests/IxvaTec.Encash.Tests.csproj -nologo -getProperty:NuGetPackageRoot)
-runner="${packages%/}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+# Раннер запускается из папки тестов: программа ищет Reports\ рядом со своим exe.
+cp "${packages%/}"/xunit.runner.console/2.9.3/tools/net48/* tests/bin/Debug/net48/
 result=$(mktemp)
-MONO_IOMAP=all xvfb-run -a mono "$runner" tests/bin/Debug/net48/IxvaTec.Encash.Tests.dll -noshadow -xml "$result"
+MONO_IOMAP=all xvfb-run -a mono tests/bin/Debug/net48/xunit.console.exe tests/bin/Debug/net48/IxvaTec.Encash.Tests.dll -noshadow -xml "$result"
 rc=$?
 
 count() { grep -o '<assembly [^>]*' "$result" | grep -o " $1=\"[0-9]*\"" | grep -o '[0-9]*' | awk '{ s += $1 } END { print s + 0 }'; }
