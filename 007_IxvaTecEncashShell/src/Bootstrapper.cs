@@ -6,7 +6,7 @@ namespace IxvaTec.Encash.Shell
     using System.Reflection;
     using System.Windows.Forms;
     using IxvaTec.Encash.DataAccess;
-    using IxvaTec.Encash.Shell.Configuration;
+    using IxvaTec.Config.Server;
     using Facades;
     using log4net;
     using log4net.Config;

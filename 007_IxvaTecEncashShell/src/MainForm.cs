@@ -83,7 +83,7 @@ namespace IxvaTec.Encash.Shell
         private ControlInput _controlDirControlInput = null;
         private Clients _controlDirClients = null;
         private Currency _controlDirCurrency = null;
-        private Reports _controlDirReports = null;
+        private Grapes.Directories.Reports _controlDirReports = null;
         private History _controlHistory = null;        
         private BagFormation _controlDirBagFormation = null;        
        
@@ -146,7 +146,7 @@ namespace IxvaTec.Encash.Shell
                 case Customers.USB: Cache.Logo = Resources.logo_usb; break;
                 case Customers.Garnovel: Cache.Logo = Resources.logo_pib; break;
                 case Customers.Zenlalia: Cache.Logo = Resources.logo_zenlalia; break;
-                case Customers.Torvito: Cache.Logo = Resources.logo_torvito; break;
+                case Customers.TORVITO: Cache.Logo = Resources.logo_torvito; break;
                 case Customers.Valbedex: Cache.Logo = Resources.logo_norvilia; break;
             }     
         }
@@ -388,7 +388,7 @@ namespace IxvaTec.Encash.Shell
 
             if (_controlDirReports == null)
             {
-                _controlDirReports = new Reports();
+                _controlDirReports = new Grapes.Directories.Reports();
                 _controlDirReports.Dock = DockStyle.Fill;
                 _controlDirReports.JumpBack += _controlDirReports_JumpBack;
             }
