@@ -26,7 +26,7 @@ namespace IxvaTec.Encash.Shell
             MaximizeBox = false;
             MinimizeBox = false;
             ShowInTaskbar = false;
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             Text = "О программе";
         }
     }

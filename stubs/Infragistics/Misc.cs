@@ -21,6 +21,14 @@ namespace Infragistics.Win.Misc
 		/// <summary>The inner area that holds the panel's controls.</summary>
 		public Panel ClientArea { get; private set; }
 
+		protected override void OnSizeChanged(System.EventArgs e)
+		{
+			// The designer sets the children's bounds while layout is suspended: the client area takes
+			// the panel's size at once, so that their anchors are measured against it.
+			ClientArea.Bounds = DisplayRectangle;
+			base.OnSizeChanged(e);
+		}
+
 		public Appearance Appearance { get { return _appearance.Base; } set { _appearance.Base = value; } }
 		public new UIElementBorderStyle BorderStyle { get; set; }
 	}

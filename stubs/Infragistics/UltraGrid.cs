@@ -704,6 +704,13 @@ namespace Infragistics.Win.UltraWinGrid
 			if (e.Control == null) return;
 			e.Control.TextChanged -= OnEditorChanged;
 			e.Control.TextChanged += OnEditorChanged;
+			var list = e.Control as ComboBox;
+			if (list != null)
+			{
+				// Mono's combo editor raises no TextChanged when an item is picked from the list.
+				list.SelectedIndexChanged -= OnEditorChanged;
+				list.SelectedIndexChanged += OnEditorChanged;
+			}
 			var text = e.Control as TextBox;
 			if (text == null) return;
 			text.KeyPress -= OnEditorKeyPress;
