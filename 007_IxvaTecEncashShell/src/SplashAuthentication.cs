@@ -70,8 +70,8 @@ namespace IxvaTec.Encash.Shell
             if (e.Error != null)
             {
                 Log.Error("Boot failed", e.Error);
-                labelStatus.Text = "Ошибка запуска: " + e.Error.Message;
-                MessageBox.Show(e.Error.ToString(), "Ошибка запуска", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                labelStatus.Text = "Ошибка запуска: " + e.Error.GetBaseException().Message;
+                MessageBox.Show(labelStatus.Text, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             if (!(bool)e.Result)
