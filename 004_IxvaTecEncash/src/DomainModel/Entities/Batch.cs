@@ -39,26 +39,26 @@ namespace IxvaTec.Encash.DomainModel.Entities
         }
 
         /// <summary>
-            /// Id of the account; setting another id puts an unloaded account with that id in place.
-            /// </summary>
-            public virtual Guid? AccountId
+        /// Id of the account; setting another id puts an unloaded account with that id in place.
+        /// </summary>
+        public virtual Guid? AccountId
+        {
+            get { return Account != null && Account.Id != Guid.Empty ? Account.Id : (Guid?)null; }
+            set
             {
-                get { return Account != null && Account.Id != Guid.Empty ? Account.Id : (Guid?)null; }
-                set
-                {
-                    if (AccountId == value) return;
-                    Account = value == null ? null : new Account { Id = value.Value };
-                }
-            }
-
-            public virtual Guid? SkoId
-            {
-                get { return Sko != null && Sko.Id != Guid.Empty ? Sko.Id : (Guid?)null; }
-                set
-                {
-                    if (SkoId == value) return;
-                    Sko = value == null ? null : new Sko { Id = value.Value };
-                }
+                if (AccountId == value) return;
+                Account = value == null ? null : new Account { Id = value.Value };
             }
         }
+
+        public virtual Guid? SkoId
+        {
+            get { return Sko != null && Sko.Id != Guid.Empty ? Sko.Id : (Guid?)null; }
+            set
+            {
+                if (SkoId == value) return;
+                Sko = value == null ? null : new Sko { Id = value.Value };
+            }
+        }
+    }
 }
