@@ -8,6 +8,7 @@ using IxvaTec.Encash.ComponentModel;
 using IxvaTec.Encash.DomainModel.Entities;
 using IxvaTec.Encash.Facades;
 using IxvaTec.Encash.Grapes;
+using IxvaTec.Encash.Shell.Properties;
 
 namespace IxvaTec.Encash.Shell
 {
@@ -115,6 +116,9 @@ namespace IxvaTec.Encash.Shell
         {
             // The client screen edits Cache.Client in place and saves it.
             Cache.Client = new Client();
+            // The client screen shows the container type checkboxes by these flags, as MainForm_Load sets them.
+            Cache.IsBagsModeEnabled = Settings.Default.IsBagsModeEnabled;
+            Cache.IsSealPackageModeEnabled = Settings.Default.IsSealPackageModeEnabled;
             _newClient = new Clients(true) { Dock = DockStyle.Fill };
             _newClient.JumpToSplash += newClient_JumpToSplash;
 
