@@ -132,6 +132,8 @@ namespace Infragistics.Win.UltraWinSchedule
 	{
 		public UltraCalendarCombo()
 		{
+			// The short date of the current culture, as the narrow designer widths expect.
+			Format = DateTimePickerFormat.Short;
 			DateButtons = new List<DateButton>();
 		}
 

@@ -691,6 +691,8 @@ namespace Infragistics.Win.UltraWinGrid
 				if (e.KeyChar == ' ') Toggle();
 				return;
 			}
+			// The view hands a key to an editor already open (one a KeyDown handler opened) itself.
+			if (_view.EditingControl != null) return;
 			if (EditCell == null && !EnterEdit()) return;
 			var text = _view.EditingControl as TextBox;
 			if (text == null) return;
