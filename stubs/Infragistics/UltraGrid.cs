@@ -691,7 +691,7 @@ namespace Infragistics.Win.UltraWinGrid
 				if (e.KeyChar == ' ') Toggle();
 				return;
 			}
-			// The view hands a key to an editor already open (one a KeyDown handler opened) itself.
+			// Mono's view passes the key on itself to an editor already open (opened by a KeyDown handler).
 			if (_view.EditingControl != null) return;
 			if (EditCell == null && !EnterEdit()) return;
 			var text = _view.EditingControl as TextBox;
