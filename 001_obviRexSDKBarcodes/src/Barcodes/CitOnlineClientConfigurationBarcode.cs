@@ -36,21 +36,34 @@ namespace obviRex.SDK.Barcodes.Barcodes
 
             // The extra one skips the ':' after the prefix.
             var splits = dataString.Remove(0, StartWith.Length + 1).Split(new[] { SplitsDelimiter }, StringSplitOptions.None);
+            Uri baseHost, authenticationHost;
+            int customer;
             switch (splits.Length)
             {
                 case 2:
-                    // Uri and int.Parse throw on bad input, so this TryParse can throw instead of
-                    // returning false.
+                    // An address that is not a valid URI or a customer that is not a number
+                    // makes this TryParse return false.
+                    if (!Uri.TryCreate(splits[0], UriKind.Absolute, out baseHost) || !int.TryParse(splits[1], out customer))
+                    {
+                        barcodeData = null;
+                        return false;
+                    }
                     barcodeData = 
-                        new ClientConfigurationInfo(new Uri(splits[0]), int.Parse(splits[1]));
+                        new ClientConfigurationInfo(baseHost, customer);
                     break;
                 case 3:
+                    if (!Uri.TryCreate(splits[0], UriKind.Absolute, out baseHost) || !Uri.TryCreate(splits[1], UriKind.Absolute, out authenticationHost) || !int.TryParse(splits[2], out customer))
+                    {
+                        barcodeData = null;
+                        return false;
+                    }
                     barcodeData =
-                        new ClientConfigurationInfo(new Uri(splits[0]), new Uri(splits[1]), int.Parse(splits[2]));
+                        new ClientConfigurationInfo(baseHost, authenticationHost, customer);
                     break;
                 default:
-                    // Any other number of parts throws rather than returning false.
-                    throw new ArgumentException();
+                    // Any other number of parts returns false.
+                    barcodeData = null;
+                    return false;
             }
 
             return true;
