@@ -58,9 +58,8 @@ namespace Fenteren.Shared.CustomTypes.Serializers
                 return result;
             }
 
-            // Each character of delimiter splits on its own, so a multi-character delimiter does
-            // not round-trip as a unit.
-            var bluntSplits = stringData.Split(delimiter.ToCharArray()).ToList();
+            // The whole delimiter splits as a unit, so a multi-character delimiter round-trips.
+            var bluntSplits = stringData.Split(new[] { delimiter }, StringSplitOptions.None).ToList();
             // Drops the empty piece after the trailing delimiter; any text after the last
             // delimiter is discarded, not parsed.
             bluntSplits.RemoveAt(bluntSplits.Count - 1);
