@@ -20,7 +20,7 @@ namespace IxvaTec.Shared.CustomTypes
 
         /// <summary>
         /// Keyed by type full name plus includeBase, so each variant is built once. The plain
-        /// Dictionary has no locking, so concurrent first calls may race.
+        /// Dictionary is accessed only while holding a lock on itself.
         /// </summary>
         private static readonly IDictionary<string, IList<Status>> Cache = new Dictionary<string, IList<Status>>();
 
@@ -119,15 +119,18 @@ namespace IxvaTec.Shared.CustomTypes
             Type type = typeof(T);
             var key = string.Format("{0}_{1}", type.FullName, includeBase);
 
-            if (!Cache.ContainsKey(key))
+            lock (Cache)
             {
-                IList<Status> result = new List<Status>();
-                InspectType(type, includeBase, ref result);
-                // Sorted by Id, so the list order follows the enum values, not declaration order.
-                Cache[key] = result.OrderBy(stat => stat.Id).ToList();
-            }
+                if (!Cache.ContainsKey(key))
+                {
+                    IList<Status> result = new List<Status>();
+                    InspectType(type, includeBase, ref result);
+                    // Sorted by Id, so the list order follows the enum values, not declaration order.
+                    Cache[key] = result.OrderBy(stat => stat.Id).ToList();
+                }
 
-            return Cache[key];
+                return Cache[key];
+            }
         }
 
         private static void InspectType(Type typeStatus, bool includeBase, ref IList<Status> list)
