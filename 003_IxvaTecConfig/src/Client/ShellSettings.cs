@@ -164,10 +164,9 @@ namespace IxvaTec.Config.Client
                     if (value != null)
                     {
                         TextEncodingCodepage = value.CodePage;
-                        // EncodingName is the display name, which GetEncoding may not accept, and
-                        // the getter tries the name before the codepage; reading back an encoding
-                        // set here can therefore throw or resolve differently.
-                        TextEncodingName = value.EncodingName;
+                        // WebName is the name GetEncoding accepts, and the getter tries the name
+                        // before the codepage.
+                        TextEncodingName = value.WebName;
                     }
                     else
                     {
