@@ -1,4 +1,5 @@
 using NHibernate;
+using NHibernate.Context;
 
 namespace IxvaTec.Encash.DataAccess
 {
@@ -40,7 +41,8 @@ namespace IxvaTec.Encash.DataAccess
 
         public static ISession GetSession()
         {
-            ISession session = GetSessionFactory().GetCurrentSession();
+            ISessionFactory factory = GetSessionFactory();
+            ISession session = CurrentSessionContext.HasBind(factory) ? factory.GetCurrentSession() : null;
 
             // A null current session falls back to a newly opened one that is not bound to the
             // context.
