@@ -63,9 +63,20 @@ namespace IxvaTec.Encash.DataAccess.Types
             ((IDataParameter)cmd.Parameters[index]).Value = string.Join("/", Array.ConvertAll(data, i => _converter.ConvertToString(i)));
         }
 
+        /// <summary>
+        /// Arrays are compared item by item: one changed in place differs from the copy that
+        /// DeepCopy took, an unchanged one does not.
+        /// </summary>
+        public override bool Equals(object x, object y)
+        {
+            T[] left = x as T[], right = y as T[];
+            return left != null && right != null ? left.SequenceEqual(right) : base.Equals(x, y);
+        }
+
         public override object DeepCopy(object value)
         {
-            return value;
+            T[] array = value as T[];
+            return array == null ? value : array.Clone();
         }
     }
 }
