@@ -46,7 +46,10 @@ namespace IxvaTec.Encash.DataAccess.Types
             }
 
             var color = (Color)value;
-            cols.Value = ColorTranslator.ToHtml(color);
+            var html = ColorTranslator.ToHtml(color);
+            if (html.Length > 10)
+                html = "#" + color.R.ToString("X2") + color.G.ToString("X2") + color.B.ToString("X2");
+            cols.Value = html;
         }
 
         public override object DeepCopy(object value)
