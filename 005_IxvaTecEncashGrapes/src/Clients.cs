@@ -359,7 +359,8 @@ namespace IxvaTec.Encash.Grapes
         /// </summary>
         private void dataGridViewBagsNumber_BeforeRowDeactivate(object sender, CancelEventArgs e)
         {
-            if (string.IsNullOrEmpty((dataGridViewBagsNumber.ActiveRow.ListObject as Bag).Number))
+            Bag bag = dataGridViewBagsNumber.ActiveRow.ListObject as Bag;
+            if (bag != null && string.IsNullOrEmpty(bag.Number))
             {
                 Infragistics.Win.UltraWinGrid.UltraGridRow sibling = (dataGridViewBagsNumber.ActiveRow.HasNextSibling()) ? dataGridViewBagsNumber.ActiveRow.GetSibling(Infragistics.Win.UltraWinGrid.SiblingRow.Next)
                     : (dataGridViewBagsNumber.ActiveRow.HasPrevSibling()) ? dataGridViewBagsNumber.ActiveRow.GetSibling(Infragistics.Win.UltraWinGrid.SiblingRow.Previous) : null;
@@ -711,9 +712,9 @@ namespace IxvaTec.Encash.Grapes
                 }
             }
 
-            // Keeps focus on an unused account while a field is missing or its account key fails.
-            // Used accounts are never held on their row.
-            if (!account.IsUsed && (!string.IsNullOrEmpty(account.IsValid) || !account.IsValidAcountKey))
+            // Keeps focus on an unused account still in the list while a field is missing or its
+            // account key fails. Used accounts are never held on their row.
+            if (!account.IsUsed && Cache.Client.Accounts.Contains(account) && (!string.IsNullOrEmpty(account.IsValid) || !account.IsValidAcountKey))
             {
                 e.Cancel = true;
             }
