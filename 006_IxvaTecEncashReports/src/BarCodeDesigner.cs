@@ -96,8 +96,8 @@ namespace IxvaTec.Encash.Reports
                 result.CurrencySplit[i].CurrencyCode = barcode.Substring(currPos, 3);
                 result.CurrencySplit[i].Nominal = new List<int>();
 
-                // 14: 3 CurrencyCode + 10 LenghtOfNominalsMap + 1 current symbol
-                currLenMap = 14;
+                // 13: 3 CurrencyCode + 10 LenghtOfNominalsMap
+                currLenMap = 13;
 
                 for (var j = 0; j < LenghtOfNominalsMap; j++)
                 {
