@@ -158,7 +158,7 @@ namespace IxvaTec.Encash.Shell
         /// </summary>
         private void ShowControl(Control control)
         {
-            if (panelMain.Controls.Count > 0 && panelMain.Controls[0] != _previousControl)
+            if (panelMain.Controls.Count > 0 && panelMain.Controls[0] != _previousControl && panelMain.Controls[0] != control)
                 _previousControl = panelMain.Controls[0];
 
             // Clearing only detaches the controls; the instances kept in the fields below are

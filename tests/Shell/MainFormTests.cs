@@ -1,0 +1,38 @@
+using System.Reflection;
+using System.Windows.Forms;
+using IxvaTec.Encash.Facades;
+using IxvaTec.Encash.Shell;
+using IxvaTec.Encash.Tests.Encash;
+using Xunit;
+
+namespace IxvaTec.Encash.Tests.Shell
+{
+    [Collection("Encash database")]
+    public class MainFormTests : IClassFixture<EncashDatabase>
+    {
+        private readonly DirectoryService _service = new DirectoryService();
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        [Fact]
+        public void ClosingHistoryReturnsToTheScreenBeforeItEvenWhenOpenedTwice()
+        {
+            using (var form = new MainForm(ClientTests.NewClient(_service, "Main").Id))
+            {
+                form.Show();
+                Application.DoEvents();
+                var panel = Field<Panel>(form, "panelMain");
+                var history = Field<ToolStripMenuItem>(form, "ToolStripMenuItemHistory");
+                history.PerformClick();
+                history.PerformClick();
+                Assert.IsType<Grapes.History>(Assert.Single(panel.Controls));
+
+                Field<Button>(panel.Controls[0], "buttonclose").PerformClick();
+                Assert.Empty(panel.Controls);
+            }
+        }
+    }
+}
