@@ -21,7 +21,7 @@ namespace IxvaTec.Encash.Tests.Encash
                 Plomba1 = "PL1", BankName = "Bank", DebetAccountNumber = "UA00", InkassService = "Service",
                 BagsMode = true
             };
-            client.Accounts.Add(new Account { Number = 26001234567, MFO = 300001, BankName = "Bank", IsDefault = true, SkoByDefaultId = sko.Id });
+            client.Accounts.Add(new Account { Number = 26003234567, MFO = 300001, BankName = "Bank", IsDefault = true, SkoByDefaultId = sko.Id });
             client.Accounts.Add(new Account { IsIBAN = true, IBANNumber = "UA213223130000026007233566001", BankName = "Bank", SkoByDefaultId = sko.Id });
             client.Bags.Add(new Bag { Number = "17" });
             return service.SaveClient(client);
@@ -50,7 +50,7 @@ namespace IxvaTec.Encash.Tests.Encash
             Assert.True(client.Accounts.Single(a => a.Id == used.Id).IsUsed);
             Assert.False(client.Accounts.Single(a => a.IsIBAN).IsUsed);
             Assert.Equal("UA213223130000026007233566001", client.Accounts.Single(a => a.IsIBAN).AccountNumber);
-            Assert.Equal("26001234567", client.Accounts.Single(a => !a.IsIBAN).AccountNumber);
+            Assert.Equal("26003234567", client.Accounts.Single(a => !a.IsIBAN).AccountNumber);
             Assert.Equal(used.SkoByDefaultId, client.Accounts.Single(a => a.Id == used.Id).SkoByDefault.Id);
             Assert.Contains(_service.GetClientsObjectContainer(), c => c.Id == saved.Id && c.Name == "Alpha");
         }
@@ -99,7 +99,7 @@ namespace IxvaTec.Encash.Tests.Encash
         [Fact]
         public void AccountKeysAreChecked()
         {
-            Assert.True(new Account { Number = 26001234567, MFO = 300001 }.IsValidAcountKey);
+            Assert.True(new Account { Number = 26003234567, MFO = 300001 }.IsValidAcountKey);
             Assert.False(new Account { Number = 26002234567, MFO = 300001 }.IsValidAcountKey);
 
             var iban = new Account { IsIBAN = true, IBANNumber = "UA213223130000026007233566001" };

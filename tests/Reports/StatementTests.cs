@@ -67,7 +67,7 @@ namespace IxvaTec.Encash.Tests.Reports
             var bag = cnt.Inbag;
             Assert.Equal("1-7", bag.BagNumber);
             Assert.Equal(Formed, bag.BagFormationDate);
-            Assert.Equal(new[] { "Delta LLC", "Delta", "12345678", "P1", "Kyiv", "Service", "Bank", "UA00", "26001234567" },
+            Assert.Equal(new[] { "Delta LLC", "Delta", "12345678", "P1", "Kyiv", "Service", "Bank", "UA00", "26003234567" },
                 new[] { bag.ClientName, bag.ShortClientName, bag.ClientCode, bag.PointCode, bag.InkassPoint, bag.InkassService, bag.BankName, bag.DebetAccount, bag.ClientAccount });
             Assert.Equal(300001, bag.ClientAccountMFO);
             Assert.Equal(10353.75m + 13350m, bag.Sum);
@@ -83,14 +83,14 @@ namespace IxvaTec.Encash.Tests.Reports
                 usd.NotesList.Where(n => n.Value > 0).Select(n => (n.Nominal, n.Value, n.IsExchange)));
             Assert.Equal(200m, usd.NotesList.Single(n => n.Value == 2).Sum);
             // Batches by SKO.
-            Assert.Equal(new[] { (2, 51m, "UA213223130000026007233566001", false), (24, 200m, "26001234567", false) },
+            Assert.Equal(new[] { (2, 51m, "UA213223130000026007233566001", false), (24, 200m, "26003234567", false) },
                 usd.BatchList.Select(b => (b.Sko, b.Sum, b.Account, b.IsSystem)));
 
             // Without batches the currency gets one system batch of its own account and sum.
             var eur = cnt.CurrencyList.Single(c => c.NumericCode == 978);
             Assert.False(eur.HasExchange);
             var system = Assert.Single(eur.BatchList);
-            Assert.Equal((2, 300m, "26001234567", 300001, true), (system.Sko, system.Sum, system.Account, system.MFO, system.IsSystem));
+            Assert.Equal((2, 300m, "26003234567", 300001, true), (system.Sko, system.Sum, system.Account, system.MFO, system.IsSystem));
         }
 
         [Fact]
@@ -101,7 +101,7 @@ namespace IxvaTec.Encash.Tests.Reports
             Assert.True(Barcode.TryParse(Report.GenerateMatrixBarCode(cnt, "C0"), out var parsed));
             var c0 = Assert.IsType<ClientContainerBarcode.ContainerInfo>(parsed);
             Assert.Equal("1-7", c0.ContainerNum);
-            Assert.Equal(new[] { (840, 251m, "26001234567"), (978, 300m, "26001234567") },
+            Assert.Equal(new[] { (840, 251m, "26003234567"), (978, 300m, "26003234567") },
                 c0.CurrencySplits.Select(s => (s.IsoCurrencyCode, s.Amount, s.Account)).OrderBy(s => s.IsoCurrencyCode));
             var usd = c0.CurrencySplits.Single(s => s.IsoCurrencyCode == 840);
             Assert.Equal("2", usd.Symbol);
@@ -177,7 +177,7 @@ namespace IxvaTec.Encash.Tests.Reports
             Assert.Equal(2, report.RenderedPages.Count);
             Assert.Equal("Супровідний касовий ордер до сумки\r\nз валютними цінностями № 1-7 від 5 березня 2024 року", Texts("Text3").Single());
             Assert.Equal("Delta, Kyiv", Texts("Text1").Single());
-            Assert.Equal("26001234567", Texts("Text4").Single());
+            Assert.Equal("26003234567", Texts("Text4").Single());
             Assert.Equal("вкладено в сейф-пакет", Texts("Text136").Single());
             Assert.Equal(cnt.Inbag.MatrixBarCode, Texts("BarCode3").Single());
             // The report swaps the Cyrillic "і" of the words for a Latin "i".

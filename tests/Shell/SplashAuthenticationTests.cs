@@ -43,7 +43,7 @@ namespace IxvaTec.Encash.Tests.Shell
                 var client = Cache.Client;
                 client.ShortName = "Splash"; client.Name = "Splash LLC"; client.Code = "12345678"; client.PointCode = "P1";
                 client.InkassPoint = "Kyiv"; client.Plomba1 = "PL1"; client.BankName = "Bank"; client.DebetAccountNumber = "UA00"; client.InkassService = "Service";
-                client.Accounts.Add(new Account { Number = 26001234567, MFO = 300001, BankName = "Bank", IsDefault = true, SkoByDefaultId = sko.Id });
+                client.Accounts.Add(new Account { Number = 26003234567, MFO = 300001, BankName = "Bank", IsDefault = true, SkoByDefaultId = sko.Id });
 
                 var screen = Field<Clients>(splash, "_newClient");
                 var bagsMode = Field<UltraCheckEditor>(screen, "ultraCheckEditorBagsMode");

@@ -13,7 +13,7 @@ namespace IxvaTec.WellKnownBusinessObjects.Core
         /// The weights are the digits of this constant, one per position of the combined string.
         /// Its 19 digits limit that string to 19 characters.
         /// </summary>
-        private const long CalculateValue = 1371337137137137137;
+        private const long CalculateValue = 1371371371371371371;
 
 
         /// <summary>
