@@ -131,8 +131,8 @@ namespace obviRex.SDK.Barcodes.Barcodes
 
             DateTime d;
             // A time that does not fit the exact pattern is not an error: CollectionTime is then
-            // DateTime.MinValue. A null provider means the current culture.
-            DateTime.TryParseExact(dataParts[3], "yyyy-MM-ddTHH:mm:ss", null, DateTimeStyles.None, out d);
+            // DateTime.MinValue.
+            DateTime.TryParseExact(dataParts[3], "yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
             barcodeData.CollectionTime = d;
 
             for (var i = 4; i < dataParts.Length; i++)

@@ -143,7 +143,7 @@ namespace obviRex.SDK.Barcodes.Barcodes
 
             DateTime d;
             // An unreadable time gives DateTime.MinValue rather than a failure.
-            DateTime.TryParseExact(dataParts[3], "yyyy-MM-ddTHH:mm:ss", null, DateTimeStyles.None, out d);
+            DateTime.TryParseExact(dataParts[3], "yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
             barcodeData.CollectionTime = d;
 
             for (var i = 4; i < dataParts.Length; i++)
