@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Запускает программу (007): ставит недостающее (Debian), собирает, если нужно, и запускает из её папки.
+# Запускает программу (IxvaTec.Encash.Shell): ставит недостающее (Debian), собирает, если нужно, и запускает из её папки.
 set -eu
 cd "$(dirname "$0")"
 
@@ -12,9 +12,9 @@ if [ ${#need[@]} -gt 0 ]; then
   $sudo apt-get update -q && DEBIAN_FRONTEND=noninteractive $sudo apt-get install -y -q "${need[@]}"
 fi
 
-dotnet build 007_IxvaTecEncashShell/IxvaTec.Encash.Shell.csproj -nologo -v q
+dotnet build IxvaTec.Encash.Shell/IxvaTec.Encash.Shell.csproj -nologo -v q
 # Setup читает nhibernate.config из текущего каталога: программа запускается из своей папки.
-cd 007_IxvaTecEncashShell/bin/Debug/net48
+cd IxvaTec.Encash.Shell/bin/Debug/net48
 export MONO_IOMAP=all
 if [ -n "${DISPLAY:-}" ]; then
   exec mono IxvaTec.Encash.Shell.exe

@@ -1,5 +1,5 @@
 // Stand-in for the Stimulsoft report engine: the report components, their events and the drawing
-// holders that the compiled report (010) names. No layout and no drawing: components only carry
+// holders that the compiled report (Statement2020) names. No layout and no drawing: components only carry
 // their tree, their data binding and the events that the render pass in StiReport fires.
 using System;
 using System.Collections.Generic;
