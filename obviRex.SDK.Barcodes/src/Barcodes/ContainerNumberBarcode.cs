@@ -25,8 +25,7 @@ namespace obviRex.SDK.Barcodes.Barcodes
             // The length test against 1 is covered already by the whitespace check.
             if (string.IsNullOrWhiteSpace(barcode) || !(barcode.Length >= 1) || barcode.Length > 10 ) return false;
 
-            var regex = new Regex(@"\A[\w-/\\]+\z");
-            return regex.IsMatch(barcode);
+            return new Regex(@"\A[\w-/\\]+\z").IsMatch(barcode);
         }
 
         public class NumberInfo

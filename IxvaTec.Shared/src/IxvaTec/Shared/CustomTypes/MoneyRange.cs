@@ -84,11 +84,9 @@ namespace IxvaTec.Shared.CustomTypes
 
         public string ToString(bool simple)
         {
-            var result = simple
+            return simple
                 ? this.GetMinValueAsMoney().ToString()
                 : string.Format(this.Currency, "{0:C} - {1:C}", this.MinValue, this.MaxValue);
-
-            return result;
         }
 
         public override string ToString()

@@ -60,11 +60,11 @@ namespace IxvaTec.Shared.CustomTypes
 		/// <returns></returns>
 		public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)
 		{
-			var position = (TimePeriod) value;
+			var period = (TimePeriod) value;
 			if(destinationType == typeof (string))
 			{
 				// Writes ISO 8601 durations, e.g. 08:30 to 17:00 becomes "PT8H30M-PT17H".
-				return FromTimeSpan(position.From) + Delimiter + FromTimeSpan(position.To);
+				return FromTimeSpan(period.From) + Delimiter + FromTimeSpan(period.To);
 			}
 			return base.ConvertTo(context, culture, value, destinationType);
 		}

@@ -26,9 +26,9 @@ namespace Fenteren.Shared.CustomTypes.Serializers
             foreach (var money in data.OrderBy(n => n.Currency.Iso3LetterCode))
             {
                 codesBlock.Append(money.Currency.Iso3LetterCode);
-                codesBlock.Append(';');
+                codesBlock.Append(Delimiter);
                 amountBlock.Append(money.Amount.ToString("F2", NumberFormatInfo.InvariantInfo));
-                amountBlock.Append(';');
+                amountBlock.Append(Delimiter);
             }
 
             return codesBlock.Append(amountBlock).ToString();
