@@ -35,9 +35,7 @@ namespace IxvaTec.Encash.ComponentModel
         protected virtual void RaisePropertyChangedEvent<T>(Expression<Func<T>> action)
         {
             // The lambda form lets the compiler check the property name.
-            string propertyName = ExpressionHelper.GetPropertyName(action);
-
-            RaisePropertyChangedEvent(propertyName);
+            RaisePropertyChangedEvent(ExpressionHelper.GetPropertyName(action));
         }
 
         protected virtual void RaisePropertyChangedEvent(string propertyName)
@@ -53,9 +51,7 @@ namespace IxvaTec.Encash.ComponentModel
             // attribute removes them elsewhere.
             VerifyPropertyName(propertyName);
 
-            var e = new PropertyChangedEventArgs(propertyName);
-            
-            PropertyChanged(this, e);
+            PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
         }
 
         /// <summary>

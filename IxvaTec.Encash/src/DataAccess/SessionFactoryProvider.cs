@@ -51,8 +51,7 @@ namespace IxvaTec.Encash.DataAccess
 
         private static ISession OpenSession()
         {
-            ISession session = GetSessionFactory().OpenSession();
-            return session;
+            return GetSessionFactory().OpenSession();
         }
     }
 }

@@ -28,8 +28,7 @@ namespace IxvaTec.Encash.DataAccess
             }
             else
             {
-                ISession session = SessionFactory.OpenSession();
-                CurrentSessionContext.Bind(session);
+                CurrentSessionContext.Bind(SessionFactory.OpenSession());
             }
         }
 

@@ -144,10 +144,10 @@ namespace IxvaTec.Encash.Facades
                     {
                         // An account counts as used when any currency bag or batch refers to it;
                         // such accounts are flagged through IsUsed.
-                        int batchCount = ActiveEntity<CurrencyBag>.GetAllQuery(true).Where(a => a.Account.Id == account.Id).RowCount();
-                        int cBagCount = ActiveEntity<Batch>.GetAllQuery(true).Where(a => a.Account.Id == account.Id).RowCount();
+                        int currencyBagCount = ActiveEntity<CurrencyBag>.GetAllQuery(true).Where(a => a.Account.Id == account.Id).RowCount();
+                        int batchCount = ActiveEntity<Batch>.GetAllQuery(true).Where(a => a.Account.Id == account.Id).RowCount();
 
-                        account.IsUsed = batchCount != 0 || cBagCount != 0;
+                        account.IsUsed = currencyBagCount != 0 || batchCount != 0;
                     }
                 }
 
@@ -187,12 +187,12 @@ namespace IxvaTec.Encash.Facades
         /// <summary>
         /// Сохранить СКО
         /// </summary>
-        public Sko SaveSko(Sko skolist)
+        public Sko SaveSko(Sko sko)
         {
             using (new UnitOfWork())
             {
-                skolist.Save();
-                return skolist;
+                sko.Save();
+                return sko;
             }
         }
 
@@ -358,8 +358,8 @@ namespace IxvaTec.Encash.Facades
         /// <returns></returns>
         public IList<InBag> GetListInBag(Guid clientId, bool isDefault, bool isCurrency, DateTime dateFrom, DateTime dateTo)
         {
-            IList<InBag> currList = new List<InBag>();
-            IList<InBag> defList = new List<InBag>();
+            IList<InBag> linkedBags = new List<InBag>();
+            IList<InBag> directBags = new List<InBag>();
 
             using (new UnitOfWork())
             {
@@ -369,41 +369,41 @@ namespace IxvaTec.Encash.Facades
 
                 // Finds bags whose linked bag belongs to the client, through inner joins, so bags
                 // without that link are not found here.
-                var x = ActiveEntity<InBag>.GetAllQuery().JoinAlias(c => c.BagIn, () => bagAlias, JoinType.InnerJoin)
+                var byLinkedBag = ActiveEntity<InBag>.GetAllQuery().JoinAlias(c => c.BagIn, () => bagAlias, JoinType.InnerJoin)
                                          .JoinAlias(c => bagAlias.Client, () => clientAlias, JoinType.InnerJoin)
                                          .Where(c => clientAlias.Id == clientId && c.Date >= dateFrom && c.Date <= dateTo);
 
                 // Finds bags that carry the client id directly on the bag itself.
-                var y = ActiveEntity<InBag>.GetAllQuery()
+                var byClientId = ActiveEntity<InBag>.GetAllQuery()
                                          .Where(c => c.Client == clientId && c.Date >= dateFrom && c.Date <= dateTo);
 
                 if (isDefault && !isCurrency)
                 {
-                    currList = x.And(c => c.IsCurrency == false).List();
-                    defList = y.And(c => c.IsCurrency == false).List();
+                    linkedBags = byLinkedBag.And(c => c.IsCurrency == false).List();
+                    directBags = byClientId.And(c => c.IsCurrency == false).List();
                 }
 
                 if (isCurrency && !isDefault)
                 {
-                    currList = x.And(c => c.IsCurrency).List();
-                    defList = y.And(c => c.IsCurrency).List();
+                    linkedBags = byLinkedBag.And(c => c.IsCurrency).List();
+                    directBags = byClientId.And(c => c.IsCurrency).List();
                 }
 
                 // When both flags are equal, either both set or both clear, no currency filter is
                 // applied and all bags in the range are returned.
                 if (isDefault == isCurrency)
                 {
-                    currList = x.List();
-                    defList = y.List();
+                    linkedBags = byLinkedBag.List();
+                    directBags = byClientId.List();
                 }
             }
 
               
             // Bags from the direct query are added after the joined results, without checking
             // whether a bag is already there.
-            foreach (var a in defList)
-                 currList.Add(a);
-            return currList;
+            foreach (var a in directBags)
+                 linkedBags.Add(a);
+            return linkedBags;
 
         }
 

@@ -31,9 +31,7 @@ namespace IxvaTec.Encash.DataAccess.Types
 
         public override object NullSafeGet(DbDataReader rs, string[] names, ISessionImplementor session, object owner)
         {
-            object value = NHibernateUtil.String.NullSafeGet(rs, names[0], session);
-
-            string data = (string)value;
+            string data = (string)NHibernateUtil.String.NullSafeGet(rs, names[0], session);
 
             // A NULL or empty column reads as null. This means an empty array, stored as "", also
             // comes back as null.
@@ -56,11 +54,11 @@ namespace IxvaTec.Encash.DataAccess.Types
 
             if (data == null || _converter == null)
             {
-                ((IDataParameter)cmd.Parameters[index]).Value = "";
+                cmd.Parameters[index].Value = "";
                 return;
             }
 
-            ((IDataParameter)cmd.Parameters[index]).Value = string.Join("/", Array.ConvertAll(data, i => _converter.ConvertToString(i)));
+            cmd.Parameters[index].Value = string.Join("/", Array.ConvertAll(data, i => _converter.ConvertToString(i)));
         }
 
         /// <summary>

@@ -29,19 +29,17 @@ namespace IxvaTec.Encash.DataAccess.Types
             if (value == null)
                 return null;
 
-            var data = (string)value;
-
-            return ColorTranslator.FromHtml(data);
+            return ColorTranslator.FromHtml((string)value);
         }
 
         public override void NullSafeSet(DbCommand cmd, object value, int index, ISessionImplementor session)
         {
-            var cols = (IDataParameter)cmd.Parameters[index];
+            var parameter = cmd.Parameters[index];
 
             // null is written as DBNull rather than as an empty string.
             if (value == null)
             {
-                cols.Value = DBNull.Value;
+                parameter.Value = DBNull.Value;
                 return;
             }
 
@@ -49,7 +47,7 @@ namespace IxvaTec.Encash.DataAccess.Types
             var html = ColorTranslator.ToHtml(color);
             if (html.Length > 10)
                 html = "#" + color.R.ToString("X2") + color.G.ToString("X2") + color.B.ToString("X2");
-            cols.Value = html;
+            parameter.Value = html;
         }
 
         public override object DeepCopy(object value)

@@ -23,8 +23,7 @@ namespace IxvaTec.Encash.DataAccess.Types
                 return null;
 
             // The column value is read as the numeric code, and the Currency is rebuilt from it.
-            int currencyCodeOrdinal = (int)NHibernateUtil.Int32.NullSafeGet(rs, names[0], session);
-            return new Currency(currencyCodeOrdinal);
+            return new Currency((int)NHibernateUtil.Int32.NullSafeGet(rs, names[0], session));
 
         }
 
