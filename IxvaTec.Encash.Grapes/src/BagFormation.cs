@@ -185,11 +185,10 @@ namespace IxvaTec.Encash.Grapes
             // Заполняем грид ставок
             if (!IsDefaultCurrency)
             {
-                IList<CurrencyTable> tmpCurrencyTables = _directoryService.GetCurrencyList();
                 // Row order here is the order the rates update handler relies on to reach bag
                 // entries by position.
                 this.ultraGridRates.DataSource =
-                    tmpCurrencyTables.Where(c => !c.IsDefault && c.IsVisible).ToList();
+                    _directoryService.GetCurrencyList().Where(c => !c.IsDefault && c.IsVisible).ToList();
             }
         }
 
@@ -225,10 +224,9 @@ namespace IxvaTec.Encash.Grapes
             foreach (CurrencyBag currencyBag in Cache.Inbag.CurrencyBag)
             {
                 currencyBag.Account.Id = accountDef.Id;
-                IList<Sko> skoTableList = _directoryService.GetSkoList();
                 // Foreign-currency bags may only use currency SKOs, and default-currency bags only
                 // non-currency ones.
-                IList<Sko> lstSko = skoTableList.Where(c => c.IsCurrency == (!(currencyBag.Sum.Currency.IsoNumericCode == Cache.DefaultCurrencyNumericCode))).ToList();
+                IList<Sko> lstSko = _directoryService.GetSkoList().Where(c => c.IsCurrency == (!(currencyBag.Sum.Currency.IsoNumericCode == Cache.DefaultCurrencyNumericCode))).ToList();
                 // SingleOrDefault throws if two SKOs in the filtered list share the account's
                 // default SKO Id. If the default SKO is not of the right kind, the first matching
                 // SKO is used instead, and Sko.Id stays as created when none matches.
@@ -243,9 +241,9 @@ namespace IxvaTec.Encash.Grapes
 
                 // Currency table Code is matched against the ISO numeric code. With no match, Rate
                 // keeps whatever CreateNewBag returned.
-                var lstC = lstCurrency.Where(c => c.Code == currencyBag.Sum.Currency.IsoNumericCode).FirstOrDefault();
-                if (lstC != null)
-                    currencyBag.Rate = lstC.Rate;
+                var currencyTable = lstCurrency.Where(c => c.Code == currencyBag.Sum.Currency.IsoNumericCode).FirstOrDefault();
+                if (currencyTable != null)
+                    currencyBag.Rate = currencyTable.Rate;
             }
         }
 
@@ -849,21 +847,19 @@ namespace IxvaTec.Encash.Grapes
 		{
 			// This cast assumes the handler is attached only to the bag-number labels created in
 			// InitializeComponent.
-			UltraLabel userControl = (UltraLabel) sender;
+			UltraLabel label = (UltraLabel) sender;
 
-			Font currentFont = userControl.Font;
 			// Only the style changes; the font family and size are kept from the current font.
-			userControl.Font = new Font(currentFont, FontStyle.Regular);
-			userControl.Appearance.Cursor = Cursors.Default;
+			label.Font = new Font(label.Font, FontStyle.Regular);
+			label.Appearance.Cursor = Cursors.Default;
 		}
 
 		private void bagsList_MouseEnter(object sender, EventArgs e)
 		{
-			UltraLabel userControl = (UltraLabel) sender;
+			UltraLabel label = (UltraLabel) sender;
 
-			Font currentFont = userControl.Font;
-			userControl.Font = new Font(currentFont, FontStyle.Underline);
-			userControl.Appearance.Cursor = Cursors.Hand;
+			label.Font = new Font(label.Font, FontStyle.Underline);
+			label.Appearance.Cursor = Cursors.Hand;
 		}
 
 

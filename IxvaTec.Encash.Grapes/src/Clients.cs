@@ -467,7 +467,7 @@ namespace IxvaTec.Encash.Grapes
             {
                 e.SuppressKeyPress = true;
                 bool cancel = false;
-                bool res = true;
+                bool wasInEditMode = true;
 
                 switch (e.KeyData)
                 {
@@ -486,13 +486,13 @@ namespace IxvaTec.Encash.Grapes
                         else
                         {
                             bool isMutable = true;
-                            res = grid.ActiveCell.IsInEditMode;
+                            wasInEditMode = grid.ActiveCell.IsInEditMode;
                             if (grid.ActiveCell.Row.ListObject is Bag) isMutable = false;
                             if (grid.ActiveCell.Row.ListObject is Account) isMutable = !(grid.ActiveCell.Row.ListObject as Account).IsUsed;
                             // A first Enter enters edit mode on the cell. A second Enter moves to
                             // the next cell. Bag rows and used accounts skip straight to the next
                             // cell.
-                            if (res || !grid.ActiveCell.CanEnterEditMode || !isMutable) grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.NextCellByTab);
+                            if (wasInEditMode || !grid.ActiveCell.CanEnterEditMode || !isMutable) grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.NextCellByTab);
                         }
                         break;
 
@@ -1584,7 +1584,7 @@ namespace IxvaTec.Encash.Grapes
                 if (dataGridViewBagsNumber.ActiveRow.Cells["Number"].Text != null)
                 {
                     string bagNumber = dataGridViewBagsNumber.ActiveRow.Cells["Number"].Text;
-                    bool inc = false;
+                    bool hasWrongChars = false;
                     int i = 0;
 
                     foreach (Char ch in bagNumber)
@@ -1595,7 +1595,7 @@ namespace IxvaTec.Encash.Grapes
                         // as a literal.
                         if (!Regex.IsMatch(ch.ToString(), "[0-9-/]{1,6}"))
                         {
-                            inc = true;
+                            hasWrongChars = true;
                             // Removes the character at position i, keeping the text on both sides.
                             // If the text is a single character, the result is empty. For example,
                             // "12a/3" becomes "12/3".
@@ -1608,9 +1608,9 @@ namespace IxvaTec.Encash.Grapes
                         i++;
                     }
 
-                    if (inc)
+                    if (hasWrongChars)
                     {
-                        System.Windows.Forms.DialogResult result = System.Windows.Forms.MessageBox.Show("Номер сумки должен содержать не более 6 символов, в качестве которых могу выступать цифры от «0» до «9», а также символы «/» и «–».", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        System.Windows.Forms.MessageBox.Show("Номер сумки должен содержать не более 6 символов, в качестве которых могу выступать цифры от «0» до «9», а также символы «/» и «–».", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         dataGridViewBagsNumber.ActiveRow.Cells["Number"].Value = bagNumber;
                     }
                 }

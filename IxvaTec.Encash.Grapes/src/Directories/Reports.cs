@@ -11,7 +11,7 @@ namespace IxvaTec.Encash.Grapes.Directories
 {
     public partial class Reports : UserControl
     {
-        public short rs;
+        public short reportStyle;
         public event GoBackToBagFormation JumpBack; 
 
         public void OnJumpBack(EventArgs e)
@@ -20,7 +20,7 @@ namespace IxvaTec.Encash.Grapes.Directories
             GoBackToBagFormation handler = JumpBack;
             // SelectedIndex is -1 when nothing is selected, and the cast to short passes it on as
             // -1.
-            if (handler != null) handler(this, e, this.rs, (short)ultraComboEditorBarCodeType.SelectedIndex, (short)ultraComboEditorReportType.SelectedIndex);
+            if (handler != null) handler(this, e, this.reportStyle, (short)ultraComboEditorBarCodeType.SelectedIndex, (short)ultraComboEditorReportType.SelectedIndex);
         }
 
         public Reports()
@@ -53,8 +53,8 @@ namespace IxvaTec.Encash.Grapes.Directories
 
         private void buttonSave_Click(object sender, EventArgs e)
         {
-            this.rs = 0;
-            JumpBack(this, EventArgs.Empty, this.rs, (short)ultraComboEditorBarCodeType.SelectedIndex, (short)ultraComboEditorReportType.SelectedIndex);
+            this.reportStyle = 0;
+            JumpBack(this, EventArgs.Empty, this.reportStyle, (short)ultraComboEditorBarCodeType.SelectedIndex, (short)ultraComboEditorReportType.SelectedIndex);
         }
 
         private void ultraCheckEditor1_BeforeCheckStateChanged(object sender, CancelEventArgs e)
