@@ -10,19 +10,15 @@ namespace IxvaTec.Config
     {
         public static ConfigurationSection GetConfigSectionFromFile(string filePath, string sectionName)
         {
-            var cfg = GetConfigFromFile(filePath, ConfigurationUserLevel.None);
-
-            return cfg.GetSection(sectionName);
+            return GetConfigFromFile(filePath, ConfigurationUserLevel.None).GetSection(sectionName);
         }
 
         public static ExeConfigurationFileMap GetConfigFileMapFromFile(string filePath)
         {
-            var map = new ExeConfigurationFileMap()
+            return new ExeConfigurationFileMap()
             {
                 ExeConfigFilename = filePath
             };
-
-            return map;
         }
 
         public static Configuration GetConfigFromFile(string filePath, ConfigurationUserLevel cfgUserLevel = ConfigurationUserLevel.None)
@@ -31,9 +27,7 @@ namespace IxvaTec.Config
 
             // With ConfigurationUserLevel.None only the machine and the mapped exe file are
             // merged; user-level files are not consulted.
-            var cfg = ConfigurationManager.OpenMappedExeConfiguration(map, cfgUserLevel);
-
-            return cfg;
+            return ConfigurationManager.OpenMappedExeConfiguration(map, cfgUserLevel);
         }
 
         public static void SaveConfig(Configuration config)

@@ -18,38 +18,30 @@ namespace IxvaTec.Config
                 else if (HostSettings.IsExists)
                     return HostSettings.Instance.Customer;
                 else
-                    return (Customers)0;
+                    return Customers.None;
             }
         }
 
         public static bool IsAvailableForCustomer(CustomerAttribute attribute, Customers? customer = null)
         {
-            Customers cust = GetCustomer(customer);
-
-            return CustomerAttribute.IsAvailableForCustomer(attribute, cust);
+            return CustomerAttribute.IsAvailableForCustomer(attribute, GetCustomer(customer));
         }
 
         public static bool IsAvailableForCustomer(Type type, Customers? customer = null)
         {
-            Customers cust = GetCustomer(customer);
-
-            return CustomerAttribute.IsAvailableForCustomer(type, cust);
+            return CustomerAttribute.IsAvailableForCustomer(type, GetCustomer(customer));
 
         }
 
         public static bool IsAvailableForCustomer(FieldInfo field, Customers? customer = null)
         {
-            Customers cust = GetCustomer(customer);
-
-            return CustomerAttribute.IsAvailableForCustomer(field, cust);
+            return CustomerAttribute.IsAvailableForCustomer(field, GetCustomer(customer));
 
         }
 
         public static bool IsAvailableForCustomer(Enum enumeration, Customers? customer = null)
         {
-            Customers cust = GetCustomer(customer);
-
-            return CustomerAttribute.IsAvailableForCustomer(enumeration, cust);
+            return CustomerAttribute.IsAvailableForCustomer(enumeration, GetCustomer(customer));
         }
 
         /// <summary>
@@ -58,8 +50,7 @@ namespace IxvaTec.Config
         /// </summary>
         private static Customers GetCustomer(Customers? customer)
         {
-            var cust = !customer.HasValue ? CurrentCustomer : customer.Value;
-            return cust;
+            return !customer.HasValue ? CurrentCustomer : customer.Value;
         }
     }
 }

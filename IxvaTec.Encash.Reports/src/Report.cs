@@ -175,7 +175,7 @@ namespace IxvaTec.Encash.Reports
                 // Fill the bytes[] array with the stream data
                 byte[] bytesInStream = new byte[stream.Length];
                 // A single Read call is assumed to fill the whole buffer.
-                stream.Read(bytesInStream, 0, (int)bytesInStream.Length);
+                stream.Read(bytesInStream, 0, bytesInStream.Length);
 
                 // Use FileStream object to write to the specified file
                 fileStream.Write(bytesInStream, 0, bytesInStream.Length);

@@ -44,10 +44,7 @@ namespace IxvaTec.Encash.Reports
 
                     try
                     {
-                        StiReport CRStimulsoft = StiReport.GetReportFromAssembly(reportTemplateFileName);
-
-                        stiReport =CRStimulsoft;
-                       
+                        stiReport = StiReport.GetReportFromAssembly(reportTemplateFileName);
                     }
                     catch (Exception ex)
                     {

@@ -233,8 +233,7 @@ namespace IxvaTec.Encash.Reports
             {
                 get
                 {
-                    var nbw = new NumByWords();
-                    return nbw.MoneyToString(Sum, NumericCode, "ua");
+                    return new NumByWords().MoneyToString(Sum, NumericCode, "ua");
                 }
             }
 

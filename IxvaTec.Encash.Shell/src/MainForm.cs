@@ -369,8 +369,7 @@ namespace IxvaTec.Encash.Shell
 
         private void ToolStripMenuItemHelp_Click(object sender, EventArgs e)
         {            
-            About about = new About();
-            about.ShowDialog();
+            new About().ShowDialog();
         }
 
         private void ToolStripMenuItemReports_Click(object sender, EventArgs e)
@@ -443,9 +442,9 @@ namespace IxvaTec.Encash.Shell
         /// InitializeComponent; Help at index 3 always stays enabled. Reordering the menu changes
         /// which items this toggles.
         /// </summary>
-        public void HideMenu(bool par)
+        public void HideMenu(bool hide)
         {
-            if (par)
+            if (hide)
             {
                 menuStripMain.Items[0].Enabled = false;
                 menuStripMain.Items[1].Enabled = false;
