@@ -70,10 +70,7 @@ namespace IxvaTec.WellKnownBusinessObjects.Core
                             // result must pass the national key check, or a FormatException is
                             // thrown.
                             var result = account.Substring(10).TrimStart(new[] { '0' });
-                            var accountKeyValidation = new AccountKeyValidation();
-                            var valid = accountKeyValidation.Validate(result, mfo);
-
-                            if(valid)
+                            if (new AccountKeyValidation().Validate(result, mfo))
                                 return result;
                             else
                                 throw new FormatException(string.Format("Can't convert from {0} to {1}: result account name is not valid.", fromFormat, toFormat));

@@ -61,8 +61,7 @@ namespace IxvaTec.WellKnownBusinessObjects.Core
             summ = summ + len;
             summ = Convert.ToInt32(summ.ToString().Substring((summ.ToString().Length - 1), 1)) * 7;
             var res = summ.ToString().Substring((summ.ToString().Length - 1), 1);
-            var result = account.Substring(4, 1) == res;
-            return result;
+            return account.Substring(4, 1) == res;
         }
     }
 }

@@ -113,7 +113,7 @@ namespace IxvaTec.WellKnownBusinessObjects.Core
             {
                 case AccountType.IxvaTec:
                     {
-                        if (!name.StartsWithAny("1001", "1002"))
+                        if (!name.StartsWithAny(AccountTypes.IxvaTecMasks))
                         {
                             return string.Format(ValidationMessagePart, "1001 или 1002");
                         }
@@ -152,7 +152,7 @@ namespace IxvaTec.WellKnownBusinessObjects.Core
                     break;
                 case AccountType.Encashmet:
                     {
-                        if (!name.StartsWith("1005"))
+                        if (!name.StartsWithAny(AccountTypes.EncashmetMasks))
                         {
                             return string.Format(ValidationMessagePart, "1005");
                         }
@@ -239,7 +239,7 @@ namespace IxvaTec.WellKnownBusinessObjects.Core
                     break;
                 case AccountType.AccruedIncomeForCSO:
                     {
-                        if (!name.StartsWithAny("3570", "3578", "3579"))
+                        if (!name.StartsWithAny(AccountTypes.AccruedIncomeForCSOMasks))
                         {
                             return string.Format(ValidationMessagePart, "3570, 3578 или 3579");
                         }

@@ -66,7 +66,7 @@ namespace IxvaTec.WellKnownBusinessObjects.Core
 
             // The rank does not follow the enum values, so the order is set here; for example
             // Reject (2) comes before Deposit (3).
-            Func<AtmCaseType, int> visitor = act =>
+            Func<AtmCaseType, int> rank = act =>
             {
                 switch (act)
                 {
@@ -89,7 +89,7 @@ namespace IxvaTec.WellKnownBusinessObjects.Core
 
             // Compares the ranks as boxed ints with the invariant culture. For Output against
             // Deposit it compares 1 with 3 and returns a negative value.
-            return new Comparer(CultureInfo.InvariantCulture).Compare(visitor(x), visitor(y));
+            return new Comparer(CultureInfo.InvariantCulture).Compare(rank(x), rank(y));
         }
     }
 }

@@ -17,7 +17,7 @@ namespace IxvaTec.WellKnownBusinessObjects.Security
         public static string GetOperationNameByClassField(string className, string opShortName)
         {
             // Nested type names use '+', so "A.B+C" with "Op" becomes "A/B/C/Op".
-            return GetOperationName(className.Replace(".", "/").Replace("+", "/"), opShortName);
+            return GetOperationName(className.Replace(".", OperationsSeparator).Replace("+", OperationsSeparator), opShortName);
         }
 
         public static List<string> BuildNamesFromClassFields(string rootClassName, params string[] operationsShortNames)
@@ -36,7 +36,7 @@ namespace IxvaTec.WellKnownBusinessObjects.Security
             // missing.
             var operations = t.GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Static);
             bool someErrors = false;
-            foreach(var shortName in operationsShortNames.AsEnumerable())
+            foreach(var shortName in operationsShortNames)
             {
                 var operation = operations.FirstOrDefault(f => f.Name == shortName);
                 if (operation == null)
@@ -47,8 +47,7 @@ namespace IxvaTec.WellKnownBusinessObjects.Security
                 }
                 // The cast throws if a matching field is not a string; a null field value is added
                 // as null.
-                var value = (string)operation.GetValue(null);
-                names.Add(value);
+                names.Add((string)operation.GetValue(null));
             }
 
             // Any missing name discards the whole list, so callers get all names or null, never a

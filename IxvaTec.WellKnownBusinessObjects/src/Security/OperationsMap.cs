@@ -136,9 +136,7 @@ namespace IxvaTec.WellKnownBusinessObjects.Security
       // Only the simple type name is used, without the namespace or any outer class. For example,
       // GetOperationsRootName<Portal>() returns "Portal", and the nested Portal.Enquiries also
       // gives just "Enquiries".
-      var operationType = typeof(T);
-
-      return operationType.Name;
+      return typeof(T).Name;
     }
 
     /// <param name="field"></param>

@@ -34,8 +34,8 @@ namespace IxvaTec.WellKnownBusinessObjects.Transactions{
             return new DoubtfulInvestigationPaymentPurposeData
                    {
                        TransactionAmount = 100.00M,
-                       TransactionCurrencyCode = 980,
-                       TransactionCurrencyLetterCode = "UAH",
+                       TransactionCurrencyCode = IxvaTec.Shared.CustomTypes.Currency.Uah.IsoNumericCode,
+                       TransactionCurrencyLetterCode = IxvaTec.Shared.CustomTypes.Currency.Uah.Iso3LetterCode,
                        DoubtfulInvestigationDate = DateTime.Today,
                        DoubtfulInvestigationName = "111/1",
                        DoubtfulInvestigationEndDate = DateTime.Today.AddDays(1),

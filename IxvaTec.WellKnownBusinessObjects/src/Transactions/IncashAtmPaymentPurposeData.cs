@@ -174,7 +174,7 @@ namespace IxvaTec.WellKnownBusinessObjects.Transactions
         /// </summary>
         public static IncashAtmPaymentPurposeData MakeFake()
         {
-            var result = new IncashAtmPaymentPurposeData
+            return new IncashAtmPaymentPurposeData
                    {
                        AtmBankName = "Банк",
                        AtmNum = "Краткий №",
@@ -237,7 +237,6 @@ namespace IxvaTec.WellKnownBusinessObjects.Transactions
                        DoubtfulNotesFormatted = "10.00 UAH №ГВ12345432 2000р, 20.00 UAH №ГВ12345123 2010р, 20.00 UAH №ГВ12345124 2012р",
                        RecGuiltyName = "Иванов И.И."
                    };
-            return result;
         }
     }
 }

@@ -252,7 +252,7 @@ namespace IxvaTec.WellKnownBusinessObjects.Transactions
             // With declared 5000 and actual 4800 the sample shows a 200 shortage. AmountDoubtful
             // is 50, so AmountShortageNoDoubtful is 150, and IsDetectedShortage and
             // ShortageWithoutDoubtful are both true.
-            var fake = new IncashClientPaymentPurposeData
+            return new IncashClientPaymentPurposeData
                            {
                                ClientName = "ООО \"РОМАШКА\"",
                                MainOrganizationName = "РОМАШКА ХОЛДИНГ",
@@ -363,7 +363,6 @@ namespace IxvaTec.WellKnownBusinessObjects.Transactions
                                IsContainerWithPackage = true,
                                RecGuiltyName = "Иванов И.И."
                            };
-            return fake;
         }
         #endregion
     }

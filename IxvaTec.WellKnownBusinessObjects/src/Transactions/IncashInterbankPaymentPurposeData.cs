@@ -156,7 +156,7 @@ namespace IxvaTec.WellKnownBusinessObjects.Transactions
         {
             // Declared 5000 against actual 4800 gives a 200 shortage. With 50 suspect,
             // AmountShortageNoDoubtful is 150.
-            var fake = new IncashInterbankPaymentPurposeData
+            return new IncashInterbankPaymentPurposeData
                            {
                                BankName = "Наименование банка",
                                IsNationalBank = true,
@@ -230,7 +230,6 @@ namespace IxvaTec.WellKnownBusinessObjects.Transactions
                                ResponsibleForRetrieving2 = "Сидоров С.С.",
                                EnquiryAmount = 1000
                            };
-            return fake;
         }
         #endregion
     }

@@ -58,8 +58,8 @@ namespace IxvaTec.WellKnownBusinessObjects.Transactions
 			return new ShortageInvestigationPaymentPurposeData()
 			{
 				TransactionAmount = 100,
-				TransactionCurrencyCode = 980,
-				TransactionCurrencyLetterCode = "UAH",
+				TransactionCurrencyCode = IxvaTec.Shared.CustomTypes.Currency.Uah.IsoNumericCode,
+				TransactionCurrencyLetterCode = IxvaTec.Shared.CustomTypes.Currency.Uah.Iso3LetterCode,
 
 				PartyName = "ООО \"Ромашка\"",
 				PartyRegisterCode = "123456",
@@ -70,8 +70,8 @@ namespace IxvaTec.WellKnownBusinessObjects.Transactions
 				ShortageInvestigationEndDate = DateTime.Today.AddDays(1),
 
 				ShortageInvestigationAmount = 1000M,
-				ShortageInvestigationCurrencyLetterCode = "UAH",
-				ShortageInvestigationCurrencyCode = 980,
+				ShortageInvestigationCurrencyLetterCode = IxvaTec.Shared.CustomTypes.Currency.Uah.Iso3LetterCode,
+				ShortageInvestigationCurrencyCode = IxvaTec.Shared.CustomTypes.Currency.Uah.IsoNumericCode,
 
 				EnquiryDocNum = "000001/2019",
 				PostedDate = DateTime.Today.AddDays(-1),
