@@ -1,4 +1,3 @@
-using System.Reflection;
 using System.Windows.Forms;
 using IxvaTec.Encash.Facades;
 using IxvaTec.Encash.Shell;
@@ -12,11 +11,6 @@ namespace IxvaTec.Encash.Tests.Shell
     {
         private readonly DirectoryService _service = new DirectoryService();
 
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
         [Fact]
         public void ClosingHistoryReturnsToTheScreenBeforeItEvenWhenOpenedTwice()
         {
@@ -24,13 +18,13 @@ namespace IxvaTec.Encash.Tests.Shell
             {
                 form.Show();
                 Application.DoEvents();
-                var panel = Field<Panel>(form, "panelMain");
-                var history = Field<ToolStripMenuItem>(form, "ToolStripMenuItemHistory");
+                var panel = SplashAuthenticationTests.Field<Panel>(form, "panelMain");
+                var history = SplashAuthenticationTests.Field<ToolStripMenuItem>(form, "ToolStripMenuItemHistory");
                 history.PerformClick();
                 history.PerformClick();
                 Assert.IsType<Grapes.History>(Assert.Single(panel.Controls));
 
-                Field<Button>(panel.Controls[0], "buttonclose").PerformClick();
+                SplashAuthenticationTests.Field<Button>(panel.Controls[0], "buttonclose").PerformClick();
                 Assert.Empty(panel.Controls);
             }
         }

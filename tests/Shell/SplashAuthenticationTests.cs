@@ -19,7 +19,7 @@ namespace IxvaTec.Encash.Tests.Shell
     {
         private readonly DirectoryService _service = new DirectoryService();
 
-        private static T Field<T>(object owner, string name)
+        internal static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
