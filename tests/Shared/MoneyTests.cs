@@ -59,6 +59,18 @@ namespace IxvaTec.Encash.Tests.Shared
         }
 
         [Fact]
+        public void XmlRoundTripKeepsTheCurrency()
+        {
+            var serializer = new System.Xml.Serialization.XmlSerializer(typeof(Money));
+            var text = new System.IO.StringWriter();
+            using (new CultureScope("uk-UA"))
+            {
+                serializer.Serialize(text, new Money(12.5m, Usd));
+                Assert.Equal(new Money(12.5m, Usd), serializer.Deserialize(new System.IO.StringReader(text.ToString())));
+            }
+        }
+
+        [Fact]
         public void CurrencyIsFoundByNumberAndByLetterCode()
         {
             Assert.Equal("USD", new Currency(840).Iso3LetterCode);

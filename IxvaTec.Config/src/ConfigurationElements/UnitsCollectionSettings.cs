@@ -29,8 +29,8 @@ namespace IxvaTec.Config.ConfigurationElements
 
         protected override object GetElementKey(ConfigurationElement element)
         {
-            // Each element is its own key, so every entry stays separate even when two share a
-            // code.
+            // Each element is its own key; elements compare by value, so a code listed twice is
+            // kept once.
             return (UnitSettings)element;
         }
     }

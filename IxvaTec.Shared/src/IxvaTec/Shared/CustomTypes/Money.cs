@@ -1,6 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
+using System.Xml;
+using System.Xml.Schema;
 using System.Xml.Serialization;
 using Fenteren.Shared.CustomTypes.Annotations;
 
@@ -11,14 +13,15 @@ namespace IxvaTec.Shared.CustomTypes
     /// </summary>
     [Serializable]
     [XmlRoot(Namespace = "https://fenteren.com/CustomTypes/")]
-    public sealed class Money : INotifyPropertyChanged, IEquatable<Money>, IComparable<Money>, IFormattable, IConvertible, IComparable
+    public sealed class Money : INotifyPropertyChanged, IEquatable<Money>, IComparable<Money>, IFormattable, IConvertible, IComparable, IXmlSerializable
     {
         #region Fields and Properties
         [XmlElement(ElementName = "val")] private decimal _value;
         /// <summary>
-        /// Currency is fixed at construction. Only the amount can change after that.
+        /// Currency is fixed at construction or when read from XML. Only the amount can change after
+        /// that.
         /// </summary>
-        [XmlElement(ElementName = "cur")] private readonly Currency _currency;
+        [XmlElement(ElementName = "cur")] private Currency _currency;
         /// <summary>
         /// The dirty flag is excluded from serialization, so a deserialized instance starts clean.
         /// </summary>
@@ -364,6 +367,31 @@ namespace IxvaTec.Shared.CustomTypes
         public object ToType(Type conversionType, IFormatProvider provider)
         {
             throw new NotSupportedException();
+        }
+
+        #endregion
+
+        #region IXmlSerializable Members
+
+        // XmlSerializer skips private fields, so the amount and the currency code are written here
+        // as "val" and "cur".
+        public XmlSchema GetSchema()
+        {
+            return null;
+        }
+
+        public void ReadXml(XmlReader reader)
+        {
+            reader.ReadStartElement();
+            _value = XmlConvert.ToDecimal(reader.ReadElementString("val"));
+            _currency = new Currency(XmlConvert.ToInt32(reader.ReadElementString("cur")));
+            reader.ReadEndElement();
+        }
+
+        public void WriteXml(XmlWriter writer)
+        {
+            writer.WriteElementString("val", XmlConvert.ToString(_value));
+            writer.WriteElementString("cur", XmlConvert.ToString(_currency.IsoNumericCode));
         }
 
         #endregion
