@@ -1,6 +1,8 @@
 using System;
 using System.Globalization;
+using System.IO;
 using System.Threading;
+using System.Xml.Serialization;
 using IxvaTec.Shared.CustomTypes;
 using Xunit;
 
@@ -61,12 +63,12 @@ namespace IxvaTec.Encash.Tests.Shared
         [Fact]
         public void XmlRoundTripKeepsTheCurrency()
         {
-            var serializer = new System.Xml.Serialization.XmlSerializer(typeof(Money));
-            var text = new System.IO.StringWriter();
+            var serializer = new XmlSerializer(typeof(Money));
+            var text = new StringWriter();
             using (new CultureScope("uk-UA"))
             {
                 serializer.Serialize(text, new Money(12.5m, Usd));
-                Assert.Equal(new Money(12.5m, Usd), serializer.Deserialize(new System.IO.StringReader(text.ToString())));
+                Assert.Equal(new Money(12.5m, Usd), serializer.Deserialize(new StringReader(text.ToString())));
             }
         }
 
